@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using OxyPlot;
+using OxyPlot.Series;
+using UniLib.Common;
+using UniLib.DataDef;
+using UniLib.Modules;
+namespace UniForm.Views
+{
+    public class MtdViewManager
+    {
+        public static MtdViewManager GetInstance() => throw null;
+        public List<MtdTabPage> Pages { get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Collections.Generic;
+namespace UniLib.Common
+{
+    public class UsrConfig
+    {
+        public UniLib.DataDef.PresUnit DisplayPresUnit { get; }
+    }
+}

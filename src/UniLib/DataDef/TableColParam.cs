@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using System.Data;
+namespace UniLib.DataDef
+{
+    public class TableColParam
+    {
+        public TableColParam(string name) { }
+        public string Name { get; }
+    }
+}

@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+using System.Data;
+namespace UniLib.DataDef
+{
+    public enum TableType { control }
+}

@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+using UniLib.Common;
+namespace UniLib.Modules.M6000
+{
+    public enum COOLDOWN_SPEED { }
+}

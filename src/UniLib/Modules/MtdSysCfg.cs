@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using OxyPlot;
+using UniLib.Common;
+using UniLib.DataDef;
+namespace UniLib.Modules
+{
+    public class MtdSysCfg
+    {
+        public List<MtdItem> List { get; }
+    }
+}
