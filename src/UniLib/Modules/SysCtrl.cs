@@ -14,8 +14,8 @@ namespace UniLib.Modules
         public P5000 P5000 { get; private set; }
         public SEPC SEPC { get; private set; }
 
-        /// <summary>Loads SysCfg.xml of the folder, creates the modules, connects them and starts polling.</summary>
-        public void Init(string sysCfgFolder) { Cfg = new SysConfig(); }
+        /// <summary>Loads SysCfg.xml of the folder, creates the modules, connects them (to the given port when not 0) and starts polling.</summary>
+        public void Init(string sysCfgFolder, int port = 0) { Cfg = new SysConfig(); }
         public void Close() { }
         public string GetValue(string element, string name) => null;
         public void AddPollKey(string element, string name) { }
