@@ -20,6 +20,22 @@ namespace UniLib.Modules
         public string GetValue(string element, string name) => null;
         public void AddPollKey(string element, string name) { }
         public bool SetValue(string element, string name, string value) => false;
+
+        /// <summary>Sends each value of the method to the instrument (set lines); Result false with a message on failure.</summary>
+        public RespMsg ApplyMethod(MtdFile mtd) => null;
+        /// <summary>Starts (true) or stops (false) a method run / the current sequence: a command line to the instrument.</summary>
+        public bool RunMethod(bool start) => false;
+        public bool RunSequence(bool start) => false;
+        /// <summary>The run status, polled with the module values.</summary>
+        public RunStatus RunState { get; } = new RunStatus();
+    }
+
+    public class RunStatus
+    {
+        public string MtdName, State, Step, SeqName;
+        public double RunTime, TotalTime;
+        public int RunNum, RunTotal, SeqNum;
+        public bool MtdRunning, SeqRunning;
     }
 
     public class SysConfig
