@@ -70,7 +70,9 @@ namespace P5100SW
 
         public Form OpenDiagnostics()
         {
-            return null;
+            var diag = new DiagForm(_sysCtrl);
+            diag.Show(this);
+            return diag;
         }
     }
 }

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using OxyPlot;
-using UniLib.Common;
-using UniLib.DataDef;
 namespace UniLib.Modules
 {
-    public class P2000Status { public List<ThermStatus> ThermList { get; } }
+    public class P2000Status { public List<ThermStatus> ThermList { get; } = new List<ThermStatus>(); }
 }

@@ -1,13 +1,10 @@
-using System.Collections.Generic;
-using OxyPlot;
-using UniLib.Common;
-using UniLib.DataDef;
 namespace UniLib.Modules
 {
     public class uTCDData
     {
-        public object Type { get; }
-        public string Name { get; }
-        public uint State { get; }
+        internal int Id;
+        public object Type { get; internal set; }
+        public string Name { get; internal set; }
+        public uint State { get; internal set; }
     }
 }

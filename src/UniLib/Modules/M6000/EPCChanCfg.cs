@@ -1,6 +1,4 @@
-using System.Collections.Generic;
-using UniLib.Common;
 namespace UniLib.Modules.M6000
 {
-    public class EPCChanCfg { public int Id { get; } public string Name { get; } }
+    public class EPCChanCfg { public int Id { get; internal set; } public string Name { get; internal set; } }
 }

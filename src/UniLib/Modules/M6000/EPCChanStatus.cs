@@ -1,10 +1,8 @@
-using System.Collections.Generic;
-using UniLib.Common;
 namespace UniLib.Modules.M6000
 {
     public class EPCChanStatus
     {
-        public uint Fault { get; }
-        public double Actual { get; }
+        public uint Fault { get; internal set; }
+        public double Actual { get; internal set; }
     }
 }

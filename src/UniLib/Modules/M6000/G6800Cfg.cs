@@ -1,6 +1,5 @@
 using System.Collections.Generic;
-using UniLib.Common;
 namespace UniLib.Modules.M6000
 {
-    public class G6800Cfg { public List<EPCChanCfg> EPCList { get; } }
+    public class G6800Cfg { public List<EPCChanCfg> EPCList { get; } = new List<EPCChanCfg>(); }
 }
