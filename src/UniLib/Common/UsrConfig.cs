@@ -1,9 +1,9 @@
-using System;
-using System.Collections.Generic;
+using UniLib.DataDef;
 namespace UniLib.Common
 {
+    /// <summary>User preferences.</summary>
     public class UsrConfig
     {
-        public UniLib.DataDef.PresUnit DisplayPresUnit { get; }
+        public PresUnit DisplayPresUnit { get; set; } = PresUnit.kPa;
     }
 }

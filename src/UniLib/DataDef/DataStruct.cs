@@ -1,6 +1,5 @@
-using System.Collections.Generic;
-using System.Data;
 namespace UniLib.DataDef
 {
+    /// <summary>Names the localiser section of the data texts.</summary>
     public class DataStruct { }
 }

@@ -1,6 +1,12 @@
-using System.Collections.Generic;
-using System.Data;
+using System.ComponentModel;
 namespace UniLib.DataDef
 {
-    public enum PresUnit { }
+    /// <summary>Pressure units; methods store kPa (value 0).</summary>
+    public enum PresUnit
+    {
+        [Description("kPa")] kPa,
+        [Description("psi")] psi,
+        [Description("bar")] bar,
+        [Description("MPa")] MPa
+    }
 }

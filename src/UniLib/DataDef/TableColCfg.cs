@@ -1,11 +1,12 @@
 using System.Collections.Generic;
-using System.Data;
 namespace UniLib.DataDef
 {
     public class TableColCfg : TableColParam
     {
-        public TableColCfg(string name) : base(name) { }   // implied only (instances arrive via casts of ColParams items)
-        public bool Editable { get; }
-        public List<string> Items { get; }
+        public TableColCfg() { }
+        public TableColCfg(string name) : base(name) { }
+        public bool Editable { get; set; } = true;
+        /// <summary>Choices of the column's cells (empty when free).</summary>
+        public List<string> Items { get; set; } = new List<string>();
     }
 }

@@ -1,10 +1,10 @@
-using System.Collections.Generic;
-using System.Data;
 namespace UniLib.DataDef
 {
     public class TableColParam
     {
-        public TableColParam(string name) { }
-        public string Name { get; }
+        public TableColParam() { }
+        public TableColParam(string name) { Name = name; }
+        /// <summary>Column header text.</summary>
+        public string Name { get; set; }
     }
 }

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Data;
 namespace UniLib.DataDef
 {
     public enum TableType { control }

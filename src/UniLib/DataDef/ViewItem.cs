@@ -1,7 +1,9 @@
-using System.Collections.Generic;
-using System.Data;
 namespace UniLib.DataDef
 {
+    /// <summary>
+    /// One entry of a view config: ViewList sets property <c>element</c> of control <c>ctrlname</c> to
+    /// <c>mString</c>; BindList binds it to parameter <c>subname</c> of item <c>name</c>.
+    /// </summary>
     public class ViewItem
     {
         public string ctrlname;

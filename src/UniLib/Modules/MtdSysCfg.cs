@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using OxyPlot;
-using UniLib.Common;
-using UniLib.DataDef;
 namespace UniLib.Modules
 {
+    /// <summary>The method template (SysCfg\MtdSysCfg.xml): every method item with its parameters.</summary>
     public class MtdSysCfg
     {
-        public List<MtdItem> List { get; }
+        public List<MtdItem> List { get; set; } = new List<MtdItem>();
     }
 }

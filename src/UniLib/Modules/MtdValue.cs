@@ -1,14 +1,15 @@
 using System.Collections.Generic;
-using OxyPlot;
-using UniLib.Common;
-using UniLib.DataDef;
+using System.Xml.Serialization;
 namespace UniLib.Modules
 {
+    /// <summary>One entry of a method: an item (by name) with its parameter values.</summary>
     public class MtdValue
     {
-        public string Name { get; }
-        public List<MtdParamValue> Params { get; }
-        public double Time { get; set; }
-        public string Context { get; set; }
+        [XmlAttribute] public string Name { get; set; }
+        public List<MtdParamValue> Params { get; set; } = new List<MtdParamValue>();
+        /// <summary>Events: the time (min) of the event.</summary>
+        [XmlAttribute] public double Time { get; set; }
+        /// <summary>Events: the user's description.</summary>
+        [XmlAttribute] public string Context { get; set; } = "";
     }
 }

@@ -1,6 +1,11 @@
-using System.Collections.Generic;
-using UniLib.Common;
+using System.ComponentModel;
 namespace UniLib.Modules.M6000
 {
-    public enum COOLDOWN_SPEED { }
+    /// <summary>Oven cool-down speed after a run.</summary>
+    public enum COOLDOWN_SPEED
+    {
+        [Description("正常")] NORMAL,
+        [Description("快速")] FAST,
+        [Description("慢速")] SLOW
+    }
 }

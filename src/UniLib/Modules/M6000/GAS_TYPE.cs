@@ -1,6 +1,5 @@
-using System.Collections.Generic;
-using UniLib.Common;
 namespace UniLib.Modules.M6000
 {
-    public enum GAS_TYPE { }
+    /// <summary>Gas types; the names are shown and stored as they are.</summary>
+    public enum GAS_TYPE { N2, He, H2, Ar, Air }
 }

@@ -1,6 +1,11 @@
-using System.Collections.Generic;
-using UniLib.Common;
+using System.ComponentModel;
 namespace UniLib.Modules.M6000
 {
-    public enum INLET_TEMP_TYPE { PROGRAM }
+    /// <summary>Inlet temperature mode; PROGRAM uses the inlet's temperature program table.</summary>
+    public enum INLET_TEMP_TYPE
+    {
+        [Description("恒温")] CONSTANT,
+        [Description("跟踪柱温")] TRACK_OVEN,
+        [Description("程序升温")] PROGRAM
+    }
 }

@@ -1,6 +1,5 @@
-using System.Collections.Generic;
-using UniLib.Common;
 namespace UniLib.Modules.M6000
 {
-    public enum SOURCE_CONNECTION { }
+    /// <summary>What feeds a column; the names are shown and stored as they are.</summary>
+    public enum SOURCE_CONNECTION { Inlet1, Inlet2, Aux, None }
 }
