@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Serialization;
 using UniLib.Common;
 namespace UniLib.Modules
@@ -28,7 +29,9 @@ namespace UniLib.Modules
                 case "bool": return bool.TryParse(s, out var b) ? b : v;
                 case "int": return v is int || v is double dv && dv == Math.Floor(dv) ? Convert.ToInt32(v) : int.TryParse(s, out var i) ? i : v;
                 case "double":
-                    return v is double || v is int ? Convert.ToDouble(v) : double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var d) ? d : v;
+                    return v is double || v is int ? Convert.ToDouble(v) :
+                        double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var d) ||
+                        double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out d) ? d : v;
                 default: return s;
             }
         }
