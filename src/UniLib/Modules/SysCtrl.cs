@@ -136,22 +136,29 @@ namespace UniLib.Modules
             do
             {
                 sw.Restart();
-                List<(Module m, string[] keys)> work;
-                lock (_values)
-                    work = _modules.Values.Select(m => (m, m.StatusKeys().Concat(
-                        _pollKeys.TryGetValue(m.Cfg.Name, out var k) ? k : new List<string>()).ToArray())).ToList();
-                foreach (var (m, keys) in work)
+                try
                 {
-                    foreach (var key in keys)
+                    List<(Module m, string[] keys)> work;
+                    lock (_values)
+                        work = _modules.Values.Select(m => (m, m.StatusKeys().Concat(
+                            _pollKeys.TryGetValue(m.Cfg.Name, out var k) ? k : new List<string>()).ToArray())).ToList();
+                    foreach (var (m, keys) in work)
                     {
-                        string v = _conn.Query("DT" + m.Cfg.CmdId + key, 1000);
-                        if (v != null) lock (_values) _values[m.Cfg.Name + "|" + key] = v;
-                        if (!_conn.IsConnected || _stop.WaitOne(0)) break;
+                        foreach (var key in keys)
+                        {
+                            string v = _conn.Query("DT" + m.Cfg.CmdId + key, 1000);
+                            if (v != null) lock (_values) _values[m.Cfg.Name + "|" + key] = v;
+                            if (!_conn.IsConnected || _stop.WaitOne(0)) break;
+                        }
+                        m.Update(key => GetValue(m.Cfg.Name, key));
+                        if (!_conn.IsConnected) break;
                     }
-                    m.Update(key => GetValue(m.Cfg.Name, key));
-                    if (!_conn.IsConnected) break;
+                    UpdateRunState();
                 }
-                UpdateRunState();
+                catch (Exception ex)
+                {
+                    Log.Error(ex);
+                }
             }
             while (!_stop.WaitOne(Math.Max(100, 1000 - (int)sw.ElapsedMilliseconds)));
         }
