@@ -9,6 +9,7 @@ namespace P5100SW
     {
         private readonly SysCtrl _sysCtrl;
         private readonly PannelRunCtrl2 _runCtrl = new PannelRunCtrl2 { Dock = DockStyle.Fill };
+        private bool _mtdRunning, _seqRunning;
         private readonly System.Windows.Forms.Timer _timer = new System.Windows.Forms.Timer { Interval = 1000 };
 
         public MainForm(SysCtrl sysCtrl)
@@ -43,6 +44,12 @@ namespace P5100SW
                     case PannelRunCtrl2.ButtonID.Preview:
                         OpenMethod(false);
                         break;
+                    case PannelRunCtrl2.ButtonID.RunMtd:
+                        _sysCtrl.RunMethod(_runCtrl.GetRunMtd());
+                        break;
+                    case PannelRunCtrl2.ButtonID.RunSeq:
+                        _sysCtrl.RunSequence(_runCtrl.GetRunSeq());
+                        break;
                 }
             }
             catch (Exception ex)
@@ -51,8 +58,19 @@ namespace P5100SW
             }
         }
 
+        /// <summary>Pushes the polled run status into the panel; the run flags only when the instrument changed them.</summary>
         private void RefreshRunState()
         {
+            var st = _sysCtrl.RunState;
+            _runCtrl.SetMtdName(st.MtdName);
+            _runCtrl.SetMtdState(st.State);
+            _runCtrl.SetMtdStep(st.Step);
+            _runCtrl.SetMtdTime(st.RunTime, st.TotalTime);
+            _runCtrl.SetRunNum(st.RunNum, st.RunTotal);
+            _runCtrl.SetSeqName(st.SeqName);
+            _runCtrl.SetSeqNum(st.SeqNum);
+            if (st.MtdRunning != _mtdRunning) _runCtrl.SetRunMtd(_mtdRunning = st.MtdRunning);
+            if (st.SeqRunning != _seqRunning) _runCtrl.SetRunSeq(_seqRunning = st.SeqRunning);
         }
 
         public Form OpenStructView()
