@@ -1,14 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 using OxyPlot;
-using OxyPlot.Series;
-using UniLib.Common;
-using UniLib.DataDef;
-using UniLib.Modules;
 namespace UniForm.Views
 {
+    /// <summary>The tracker of the program's plots (OxyPlot's, as it is).</summary>
     public class MTrackerManipulator : TrackerManipulator
     {
         public MTrackerManipulator(IPlotView plotView) : base(plotView) { }

@@ -1,22 +1,18 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
-using OxyPlot;
-using OxyPlot.Series;
-using UniLib.Common;
 using UniLib.DataDef;
 using UniLib.Modules;
 namespace UniForm.Views
 {
-    public class MtdTabPage
+    /// <summary>A plug-in page of the method editor: its tab and panel, and its part of the method.</summary>
+    public abstract class MtdTabPage
     {
-        public void Init(SysCtrl sysCtrl) { }
-        public TabImage GetTapImage() => throw null;
-        public string GetName() => throw null;
-        public ViewState GetMtdCfgs() => throw null;
-        public Control GetPanel() => throw null;
-        public void Method2UI(ViewState cfg, MtdFile mtd) { }
-        public void UI2Method(ViewState cfg, MtdFile mtd) { }
+        public abstract void Init(SysCtrl sysCtrl);
+        public abstract TabImage GetTapImage();
+        public abstract string GetName();
+        /// <summary>The page's view config; null gives the page no tab.</summary>
+        public abstract ViewState GetMtdCfgs();
+        public abstract Control GetPanel();
+        public abstract void Method2UI(ViewState cfg, MtdFile mtd);
+        public abstract void UI2Method(ViewState cfg, MtdFile mtd);
     }
 }

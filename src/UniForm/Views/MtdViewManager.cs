@@ -1,17 +1,11 @@
-using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
-using OxyPlot;
-using OxyPlot.Series;
-using UniLib.Common;
-using UniLib.DataDef;
-using UniLib.Modules;
 namespace UniForm.Views
 {
+    /// <summary>The plug-in pages of the method editor, in tab order (none are shipped).</summary>
     public class MtdViewManager
     {
-        public static MtdViewManager GetInstance() => throw null;
-        public List<MtdTabPage> Pages { get; }
+        private static MtdViewManager _instance;
+        public static MtdViewManager GetInstance() => _instance ??= new MtdViewManager();
+        public List<MtdTabPage> Pages { get; } = new List<MtdTabPage>();
     }
 }

@@ -1,16 +1,10 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 using OxyPlot;
 using OxyPlot.Series;
-using UniLib.Common;
-using UniLib.DataDef;
-using UniLib.Modules;
 namespace UniForm.Views
 {
+    /// <summary>The look of the program's plot lines.</summary>
     public static class PlotDef
     {
-        public static LineSeries LineCreate() => throw null;
+        public static LineSeries LineCreate() => new LineSeries { Color = OxyColors.Red, StrokeThickness = 2 };
     }
 }

@@ -1,16 +1,10 @@
-using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Windows.Forms;
-using OxyPlot;
-using OxyPlot.Series;
-using UniLib.Common;
-using UniLib.DataDef;
-using UniLib.Modules;
 namespace UniForm.Views
 {
+    /// <summary>A tab's image and its key in the tab control's image list.</summary>
     public class TabImage
     {
+        public TabImage(string key, Image image) { Key = key; Image = image; }
         public string Key { get; }
         public Image Image { get; }
     }
