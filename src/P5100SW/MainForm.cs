@@ -65,7 +65,12 @@ namespace P5100SW
 
         public Form OpenMethod(bool canSave)
         {
-            return null;
+            var path = Path.Combine(UniLib.Common.mConfig.GetRootPath(), "Methods", _sysCtrl.Cfg.CurrentMethod);
+            var view = new ViewMethodM6000();
+            view.SetMethod(File.Exists(path) ? MtdFile.Load(path) : MtdInterface.GetInstance().CreateMtdFile(), path, canSave ? _sysCtrl : null, canSave);
+            if (canSave) view.ShowDialog(this);
+            else view.Show(this);
+            return view;
         }
 
         public Form OpenDiagnostics()

@@ -185,7 +185,7 @@ namespace P5100SW
             // catch in Load.
             comboCol1Flow.SelectedIndex = AConvert.ToInt32(labelCol1Mode.Text);
             comboCol2Flow.Items.Clear(); comboCol2Flow.Items.AddRange(flows);
-            comboCol2Flow.SelectedIndex = AConvert.ToInt32(labelCol1Mode.Text);
+            comboCol2Flow.SelectedIndex = AConvert.ToInt32(labelCol2Mode.Text);
             comboOvenSpeed.Init<COOLDOWN_SPEED>(lang);
             comboOvenSpeed2.Init<COOLDOWN_SPEED>(lang);
             comboOvenSpeed3.Init<COOLDOWN_SPEED>(lang);
@@ -251,7 +251,7 @@ namespace P5100SW
             }
 
             // 事件
-            var table_event = MtdInterface.GetInstance().GetMtdTable(EditMtd, "Event");
+            var table_event = MtdInterface.GetInstance().GetMtdTable(EditMtd, "GridEvent");
             var tableUI_event = localizerData.GetLocalizedTableByCulture(TableType.control, table_event, lang);
             // The loop is bounded by both counts, so a mismatch between the grid and the table
             // config leaves extra columns untouched instead of throwing.
