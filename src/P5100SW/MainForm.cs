@@ -75,7 +75,9 @@ namespace P5100SW
 
         public Form OpenDiagnostics()
         {
-            return null;
+            var diag = new DiagForm(_sysCtrl);
+            diag.Show(this);
+            return diag;
         }
     }
 }
