@@ -4,6 +4,7 @@ using Xunit;
 
 namespace Tests
 {
+    /// <summary>The run-control panel as the main window hosts it.</summary>
     public class RunCtrlTests
     {
         [Fact]
@@ -26,6 +27,37 @@ namespace Tests
             Assert.True(check.Checked);
             Assert.Equal("StopSeq", check.Text);
             Assert.Single(events);
+        }
+
+        [Fact]
+        public void RunAndStopReachTheInstrumentOnlyWhenConfirmedAndPolledStatusShows()
+        {
+            using var s = new StandIn("DT00RUNMTD 0\nDT00RUNSEQ 0\nDT00STATE RUN_STANDBY\n");
+            var sys = SysCtrl.GetInstance();
+            sys.Init(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SysCfg"), s.Port);
+            using var form = new P5100SW.MainForm(sys);
+            form.Show();
+            var panel = form.Controls.OfType<PannelRunCtrl2>().Single();
+            var mtd = UI.Field<CheckBox>(panel, "checkRunMtd");
+
+            UI.AnswerDialog(() => UI.Click(mtd), DialogResult.OK);
+            Assert.Equal("1", s.Get("DT00RUNMTD"));
+            UI.Click(UI.Field<CheckBox>(panel, "checkRunSeq"));
+            Assert.Equal("1", s.Get("DT00RUNSEQ"));
+            UI.AnswerDialog(() => UI.Click(mtd), DialogResult.Cancel);
+            Assert.Equal("1", s.Get("DT00RUNMTD"));
+            UI.AnswerDialog(() => UI.Click(mtd), DialogResult.OK);
+            Assert.Equal("0", s.Get("DT00RUNMTD"));
+
+            foreach (var kv in new[] { "STATE RUN_PROGRAM", "MTDNAME Oven test", "RUNTIME 1.5", "TOTALTIME 12", "RUNNUM 3", "RUNTOTAL 10", "SEQNAME Daily", "SEQNUM 3" })
+                s.Send("DT00" + kv);
+            StandIn.WaitFor(() => UI.Field<Label>(panel, "labelMtdState").Text == "RUN_PROGRAM");
+            StandIn.WaitFor(() => UI.Field<Label>(panel, "labelSeqNum").Text == "2");
+            Assert.Equal("Oven test", UI.Field<Label>(panel, "labelMtdName").Text);
+            Assert.Equal("1.50min/12.00min", UI.Field<Label>(panel, "labelMtdTime").Text);
+            Assert.Equal("3/10", UI.Field<Label>(panel, "labelRunNum").Text);
+            Assert.Equal("Daily", UI.Field<Label>(panel, "labelSeqName").Text);
+            sys.Close();
         }
     }
 }
