@@ -1,11 +1,10 @@
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 namespace UniForm.Controls
 {
+    // Branch of a junction pipe: IN branches feed the OUT ones (the default). Each view file names the two its own way.
     public enum PIPE_DIR
     {
-        BOTTOM_TOP, DIR_DOWN, DIR_L, DIR_NONE, DIR_R, DIR_RIGHT, DIR_UP, Down, HORIZONAL, INNER, LEFT,
-        PIPE_DIR_R, PIPE_DIR_T, RIGHT, Right, TOP_BOTTOM, Top, UP, Up, VERTICAL, down, right,
+        OUT, right = OUT, RIGHT = OUT, HORIZONAL = OUT, TOP_BOTTOM = OUT, PIPE_DIR_T = OUT, DIR_L = OUT, Right = OUT, DIR_DOWN = OUT,
+        IN, DIR_RIGHT = IN, down = IN, LEFT = IN, VERTICAL = IN, BOTTOM_TOP = IN, PIPE_DIR_R = IN, DIR_R = IN, Top = IN,
+        UP = IN, DIR_UP = IN, Up = IN, DIR_NONE = IN, Down = IN, INNER = IN,
     }
 }

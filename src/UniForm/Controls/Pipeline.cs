@@ -1,25 +1,64 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 namespace UniForm.Controls
 {
-    public class Pipeline : Control
+    // A pipe: Points[0] is the whole pipe; a junction uses Points[0..3] (IN branches feed the others).
+    // Drawn as a band Diameter wide in the first gas colour among its points (White when none).
+    public class Pipeline : Control, IGasPart
     {
+        // shapes; each view file names them its own way, so the names are aliases (straight ones run along the long side)
         public enum PipeType
         {
-            B1T1, B1T3, B2T2, B3T2, B3T3, B3T5, Bottom, BottomLeft, BottomRight, ComPoint, Corner, Cross, DOWN, FourWay,
-            H, HORIZONTAL, Hor, Horizontal, LEFT, Left, LeftBottom, LeftTop, LeftUp, Mix, PIPE_HORIZONTAL, PIPE_HUB,
-            PIPE_LEFT_RIGHT, PIPE_L_D, PIPE_L_U, PIPE_R, PIPE_RIGHT_RIGHT_DOWN, PIPE_RIGHT_UP, PIPE_RL_Y, PIPE_R_L, PIPE_R_U,
-            PIPE_UP_RIGHT, PIPE_U_D, Parallel, Parallel2, PipeType_D, PipeType_L_T, PipeType_R_B, PipeType_T, PipeType_Tx,
-            PipeType_TxBx, Point, RB, RIGHT, RIGHTCENTER, RIGHTDOWN, RLB, RT, Right, RightTop, T0, TC_Cr, TC_Tr_Mix, TL2,
-            TL2B, TL4, Tee, Top, TopRight, UP, UPLEFT, V, VERTICAL, Ver, VerLeftDown, VerLeftDownRight, VerRightDown,
-            Vertical, X, cross, hright, u2bottom, uleft, uright,
+            Horizontal, Hor = Horizontal, H = Horizontal, Left = Horizontal, PIPE_R = Horizontal, PIPE_HORIZONTAL = Horizontal,
+            B1T1 = Horizontal, PipeType_T = Horizontal, Parallel = Horizontal,
+            Vertical, Ver = Vertical, V = Vertical, Top = Vertical, PIPE_U_D = Vertical, B2T2 = Vertical, PipeType_TxBx = Vertical,
+            HORIZONTAL = Vertical, PIPE_LEFT_RIGHT = Vertical, UP = Vertical,
+            BottomLeft, u2bottom = BottomLeft, LeftBottom = BottomLeft, VerRightDown = BottomLeft, PIPE_L_U = BottomLeft,
+            TL4 = BottomLeft, B3T3 = BottomLeft, RB = BottomLeft, PipeType_D = BottomLeft, RIGHTDOWN = BottomLeft,
+            DOWN = BottomLeft, PIPE_RIGHT_UP = BottomLeft,
+            TopRight, uleft = TopRight, VerLeftDownRight = TopRight, PIPE_R_U = TopRight, TL2 = TopRight, B3T2 = TopRight,
+            RT = TopRight, PipeType_L_T = TopRight, RIGHT = TopRight, VERTICAL = TopRight, Right = TopRight,
+            PIPE_UP_RIGHT = TopRight, RightTop = TopRight,
+            BottomRight, uright = BottomRight, Bottom = BottomRight, VerLeftDown = BottomRight, PIPE_L_D = BottomRight,
+            TL2B = BottomRight, B3T5 = BottomRight, RLB = BottomRight, PipeType_R_B = BottomRight, UPLEFT = BottomRight,
+            PIPE_RIGHT_RIGHT_DOWN = BottomRight,
+            LeftUp, RIGHTCENTER = LeftUp, LeftTop = LeftUp,
+            Cross, cross = Cross, Corner = Cross, TC_Tr_Mix = Cross, PipeType_Tx = Cross, PIPE_RL_Y = Cross, X = Cross,
+            FourWay = Cross, Parallel2 = Cross, Point = Cross, B1T3 = Cross, T0 = Cross, PIPE_HUB = Cross,
+            Tee, hright = Tee, LEFT = Tee, TC_Cr = Tee, PIPE_R_L = Tee, Mix = Tee, ComPoint = Tee,
         }
         public enum DiameterType { }
-        public List<PipeNode> Points { get; }
-        public PipeType Pipetype { get; set; }
-        public object Diameter { get; set; }   // CONFLICT: assigned int literals and (Pipeline.DiameterType)(4)
+        PipeType pipetype;
+        public List<PipeNode> Points { get; } = new List<PipeNode> { new PipeNode(), new PipeNode(), new PipeNode(), new PipeNode() };
+        public PipeType Pipetype { get => pipetype; set { pipetype = value; Invalidate(); } }
+        public CtrlInt Diameter { get; set; } = 4;
         public Color InnerColor { get; set; }
         public int RoundR { get; set; }
+
+        public IEnumerable<PipeNode> Nodes => Points;
+        public IEnumerable<PipeNode> PassOn(PipeNode node) => Points.Where(p => p != node && p.Dir != PIPE_DIR.IN);
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Color c = Points.Select(p => p.Gas).FirstOrDefault(g => g.ToArgb() != Color.White.ToArgb());
+            int w = Width, h = Height, d = System.Math.Max(1, System.Math.Min((int)Diameter, System.Math.Min(w, h)));
+            using var b = new SolidBrush(c.IsEmpty ? Color.White : c);
+            var g = e.Graphics;
+            switch (pipetype)
+            {
+                case PipeType.Horizontal:
+                case PipeType.Vertical:
+                    if (w >= h) g.FillRectangle(b, 0, (h - d) / 2, w, d); else g.FillRectangle(b, (w - d) / 2, 0, d, h);
+                    break;
+                case PipeType.BottomLeft: g.FillRectangle(b, 0, 0, d, h); g.FillRectangle(b, 0, h - d, w, d); break;
+                case PipeType.TopRight: g.FillRectangle(b, 0, 0, w, d); g.FillRectangle(b, w - d, 0, d, h); break;
+                case PipeType.BottomRight: g.FillRectangle(b, w - d, 0, d, h); g.FillRectangle(b, 0, h - d, w, d); break;
+                case PipeType.LeftUp: g.FillRectangle(b, 0, 0, w, d); g.FillRectangle(b, 0, 0, d, h); break;
+                case PipeType.Cross: g.FillRectangle(b, 0, (h - d) / 2, w, d); g.FillRectangle(b, (w - d) / 2, 0, d, h); break;
+                case PipeType.Tee: g.FillRectangle(b, 0, (h - d) / 2, w, d); g.FillRectangle(b, (w - d) / 2, (h - d) / 2, d, h); break;
+            }
+        }
     }
 }
