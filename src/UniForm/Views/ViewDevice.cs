@@ -1,19 +1,70 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
-using OxyPlot;
-using OxyPlot.Series;
+using System.Xml.Serialization;
+using UniForm.Controls;
 using UniLib.Common;
 using UniLib.DataDef;
 using UniLib.Modules;
 namespace UniForm.Views
 {
+    // A structure view. Init(path) loads the binding list (ViewState.BindList: ctrlname = control Name anywhere on the
+    // form, element + name = module value) and, every second, writes the values into the bound labels (the bare value)
+    // and pumps (running when not 0), valves (position) and FIDs (status), then calls Pipe_Refresh and spreads the gas
+    // colours (GasFlow). The view wires its pipes in PipeInit before Init.
     public class ViewDevice : Form
     {
-        protected void Init(string cfgPath) { }
-        protected void DeInit() { }
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 1000 };
+        readonly List<(Control ctrl, ViewItem item)> binds = new List<(Control, ViewItem)>();
+
+        public ViewDevice()
+        {
+            timer.Tick += (s, e) => RefreshValues();
+        }
+
+        protected void Init(string cfgPath)
+        {
+            ViewState cfg;
+            using (var f = File.OpenRead(mConfig.GetRootPath() + cfgPath))
+                cfg = (ViewState)new XmlSerializer(typeof(ViewState)).Deserialize(f);
+            foreach (var item in cfg.BindList)
+            {
+                var found = Controls.Find(item.ctrlname, true);
+                if (found.Length == 0) continue;
+                binds.Add((found[0], item));
+                SysCtrl.GetInstance().AddPollKey(item.element, item.name);
+            }
+            timer.Start();
+        }
+
+        protected void DeInit() => timer.Stop();
+
         protected virtual void PipeInit() { }
         protected virtual void Pipe_Refresh() { }
+
+        void RefreshValues()
+        {
+            foreach (var (ctrl, item) in binds)
+            {
+                string v = SysCtrl.GetInstance().GetValue(item.element, item.name);
+                if (v == null) continue;
+                switch (ctrl)
+                {
+                    case Label l: lock (l) l.Text = v; break;
+                    case Pump p: p.Status = AConvert.ToDouble(v) != 0; break;
+                    case Valve va: va.Status = (int)AConvert.ToDouble(v); break;
+                    case FID fid: fid.Status = (int)AConvert.ToDouble(v); break;
+                }
+            }
+            Pipe_Refresh();
+            GasFlow.Spread(this);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) timer.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
