@@ -1,7 +1,5 @@
-using System.Collections.Generic;
-using System.Drawing;
-using System.Windows.Forms;
 namespace UniForm.Controls
 {
-    public enum eBTEXValve { SampleIN, SamplePurge, SampleOUT, VentIn, VentOut, ReverseBlow }
+    // port indexes of NB_2's 6-port valve2 (the same wiring as NB / NB_3 / BTEX2)
+    public enum eBTEXValve { SampleOUT, VentIn, SamplePurge, SampleIN, VentOut, ReverseBlow }
 }
