@@ -55,7 +55,11 @@ namespace UniForm.Controls
                 bool changed = false;
                 foreach (var n in p.Nodes)
                     if (n.Shown != n.Gas) { n.Shown = n.Gas; changed = true; }
-                if (changed) ((Control)p).Invalidate();
+                if (changed && p is Control c)
+                {
+                    c.Parent?.Invalidate(c.Bounds, true);
+                    c.Invalidate();
+                }
             }
         }
 

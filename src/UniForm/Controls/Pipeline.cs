@@ -5,7 +5,8 @@ using System.Windows.Forms;
 namespace UniForm.Controls
 {
     // A pipe: Points[0] is the whole pipe; a junction uses Points[0..3] (IN branches feed the others).
-    // Drawn as a band Diameter wide in the first gas colour among its points (White when none).
+    // Drawn as a band Diameter wide in the first gas colour among its points (White when none), on its own transparent
+    // box and on its parent, so pipes whose boxes overlap all show.
     public class Pipeline : Control, IGasPart
     {
         // shapes; each view file names them its own way, so the names are aliases (straight ones run along the long side)
@@ -31,34 +32,60 @@ namespace UniForm.Controls
         }
         public enum DiameterType { }
         PipeType pipetype;
+        CtrlInt diameter = 4;
         public List<PipeNode> Points { get; } = new List<PipeNode> { new PipeNode(), new PipeNode(), new PipeNode(), new PipeNode() };
         public PipeType Pipetype { get => pipetype; set { pipetype = value; Invalidate(); } }
-        public CtrlInt Diameter { get; set; } = 4;
+        public CtrlInt Diameter { get => diameter; set { diameter = value; Invalidate(); } }
         public Color InnerColor { get; set; }
         public int RoundR { get; set; }
+
+        public Pipeline()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            BackColor = Color.Transparent;
+        }
 
         public IEnumerable<PipeNode> Nodes => Points;
         public IEnumerable<PipeNode> PassOn(PipeNode node) => Points.Where(p => p != node && p.Dir != PIPE_DIR.IN);
 
-        protected override void OnPaint(PaintEventArgs e)
+        // the bands of the shape; the control is clipped to them so what lies under its box shows
+        Rectangle[] Bands()
         {
-            Color c = Points.Select(p => p.Gas).FirstOrDefault(g => g.ToArgb() != Color.White.ToArgb());
             int w = Width, h = Height, d = System.Math.Max(1, System.Math.Min((int)Diameter, System.Math.Min(w, h)));
-            using var b = new SolidBrush(c.IsEmpty ? Color.White : c);
-            var g = e.Graphics;
+            Rectangle hor = new Rectangle(0, (h - d) / 2, w, d), ver = new Rectangle((w - d) / 2, 0, d, h);
+            Rectangle top = new Rectangle(0, 0, w, d), bottom = new Rectangle(0, h - d, w, d);
+            Rectangle left = new Rectangle(0, 0, d, h), right = new Rectangle(w - d, 0, d, h);
             switch (pipetype)
             {
-                case PipeType.Horizontal:
-                case PipeType.Vertical:
-                    if (w >= h) g.FillRectangle(b, 0, (h - d) / 2, w, d); else g.FillRectangle(b, (w - d) / 2, 0, d, h);
-                    break;
-                case PipeType.BottomLeft: g.FillRectangle(b, 0, 0, d, h); g.FillRectangle(b, 0, h - d, w, d); break;
-                case PipeType.TopRight: g.FillRectangle(b, 0, 0, w, d); g.FillRectangle(b, w - d, 0, d, h); break;
-                case PipeType.BottomRight: g.FillRectangle(b, w - d, 0, d, h); g.FillRectangle(b, 0, h - d, w, d); break;
-                case PipeType.LeftUp: g.FillRectangle(b, 0, 0, w, d); g.FillRectangle(b, 0, 0, d, h); break;
-                case PipeType.Cross: g.FillRectangle(b, 0, (h - d) / 2, w, d); g.FillRectangle(b, (w - d) / 2, 0, d, h); break;
-                case PipeType.Tee: g.FillRectangle(b, 0, (h - d) / 2, w, d); g.FillRectangle(b, (w - d) / 2, (h - d) / 2, d, h); break;
+                case PipeType.BottomLeft: return new[] { left, bottom };
+                case PipeType.TopRight: return new[] { top, right };
+                case PipeType.BottomRight: return new[] { right, bottom };
+                case PipeType.LeftUp: return new[] { top, left };
+                case PipeType.Cross: return new[] { hor, ver };
+                case PipeType.Tee: return new[] { hor, new Rectangle((w - d) / 2, (h - d) / 2, d, h) };
+                default: return new[] { w >= h ? hor : ver };
             }
+        }
+
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) Parent.Paint += (s, pe) =>
+            {
+                if (!Visible) return;
+                pe.Graphics.TranslateTransform(Left, Top);
+                Draw(pe.Graphics);
+                pe.Graphics.TranslateTransform(-Left, -Top);
+            };
+        }
+
+        protected override void OnPaint(PaintEventArgs e) => Draw(e.Graphics);
+
+        void Draw(Graphics g)
+        {
+            Color c = Points.Select(p => p.Gas).FirstOrDefault(g => g.ToArgb() != Color.White.ToArgb());
+            using var b = new SolidBrush(c.IsEmpty ? Color.White : c);
+            g.FillRectangles(b, Bands());
         }
     }
 }

@@ -10,9 +10,9 @@ using UniLib.Modules;
 namespace UniForm.Views
 {
     // A structure view. Init(path) loads the binding list (ViewState.BindList: ctrlname = control Name anywhere on the
-    // form, element + name = module value) and, every second, writes the values into the bound labels (the bare value)
-    // and pumps (running when not 0), valves (position) and FIDs (status), then calls Pipe_Refresh and spreads the gas
-    // colours (GasFlow). The view wires its pipes in PipeInit before Init.
+    // form, element + name = module value) and, every second, writes the values into the bound labels (the bare value),
+    // pumps and switches (on when not 0), valves (position), selector valves (Selected) and FIDs (status), then calls
+    // Pipe_Refresh and spreads the gas colours (GasFlow). The view wires its pipes in PipeInit before Init.
     public class ViewDevice : Form
     {
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 1000 };
@@ -55,6 +55,8 @@ namespace UniForm.Views
                     case Pump p: p.Status = AConvert.ToDouble(v) != 0; break;
                     case Valve va: va.Status = (int)AConvert.ToDouble(v); break;
                     case FID fid: fid.Status = (int)AConvert.ToDouble(v); break;
+                    case SwitchBV sw: sw.Status = AConvert.ToDouble(v) != 0; break;
+                    case ValveMultiChoise vm: vm.Selected = (int)AConvert.ToDouble(v); break;
                 }
             }
             Pipe_Refresh();
