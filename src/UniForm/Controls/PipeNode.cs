@@ -10,7 +10,7 @@ namespace UniForm.Controls
         internal bool Fixed;        // Gas was set by a view: a source colour, never changed by spreading
         internal Color Flow;        // colour spread to this node (Empty = no gas reaches it)
         internal Color Shown;       // colour of the last repaint
-        public List<PipeNode> Links { get; } = new List<PipeNode>();
+        internal List<PipeNode> Links { get; } = new List<PipeNode>();
 
         // set: a source colour (White = no gas from here); get: that colour, else the spread one (White = none)
         public Color Gas

@@ -48,7 +48,7 @@ namespace UniForm.Controls
         public IEnumerable<PipeNode> Nodes => Points;
         public IEnumerable<PipeNode> PassOn(PipeNode node) => Points.Where(p => p != node && p.Dir != PIPE_DIR.IN);
 
-        // the bands of the shape; the control is clipped to them so what lies under its box shows
+        // the bands of the shape, in the pipe's own coordinates
         Rectangle[] Bands()
         {
             int w = Width, h = Height, d = System.Math.Max(1, System.Math.Min((int)Diameter, System.Math.Min(w, h)));
