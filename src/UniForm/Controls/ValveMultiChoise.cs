@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace UniForm.Controls
 {
-    // multi-position selector valve: PortNum ports on a ring (numbered from StartNum, the first at StartAngle in
-    // radians, clockwise); the port numbered Selected is joined to the centre port OutPoint
-    public class ValveMultiChoise : Control
+    // A selector valve: PortNum ports Points[] on a ring, numbered from StartNum, the first at StartAngle (radians,
+    // clockwise); the port numbered Selected is joined to the centre port OutPoint (none when Selected names no port).
+    public class ValveMultiChoise : Control, IGasPart
     {
         int portNum, selected;
         public List<PipeNode> Points { get; } = new List<PipeNode>();
@@ -17,39 +17,46 @@ namespace UniForm.Controls
         public int PortNum
         {
             get => portNum;
-            set { portNum = value; while (Points.Count < value) Points.Add(new PipeNode()); }
+            set { portNum = value; while (Points.Count < value) Points.Add(new PipeNode()); Invalidate(); }
         }
         public bool ShowIndex { get; set; }
         public double StartAngle { get; set; }
         public int StartNum { get; set; }
         public int Selected { get => selected; set { if (selected != value) { selected = value; Invalidate(); } } }
-        // the port joined to OutPoint, null when Selected names none
-        public PipeNode SelectedPoint => Selected - StartNum >= 0 && Selected - StartNum < portNum ? Points[Selected - StartNum] : null;
 
-        static Color Show(Color c) => c.IsEmpty ? Color.White : c;
+        PipeNode SelectedPoint => selected - StartNum >= 0 && selected - StartNum < portNum ? Points[selected - StartNum] : null;
+
+        public IEnumerable<PipeNode> Nodes
+        {
+            get { var n = Points.GetRange(0, portNum); n.Add(OutPoint); return n; }
+        }
+        public IEnumerable<PipeNode> PassOn(PipeNode node)
+        {
+            var s = SelectedPoint;
+            if (s != null && node == OutPoint) yield return s;
+            if (s != null && node == s) yield return OutPoint;
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             var g = e.Graphics;
             float cx = Width / 2f, cy = Height / 2f, r = Math.Min(Width, Height) / 2f - 2 * PortR + 1;
-            using (var p = new Pen(Show(OutPoint.Gas), 2 * PipeR))
+            PointF At(int i) => new PointF(cx + r * (float)Math.Cos(StartAngle + i * 2 * Math.PI / portNum), cy + r * (float)Math.Sin(StartAngle + i * 2 * Math.PI / portNum));
+            using (var p = new Pen(OutPoint.Gas, 2 * PipeR))
             {
-                // outlet stub to the right edge, inlet (Dir INNER) from the left edge
+                // the centre port's pipe: an inlet (Dir INNER) comes from the left edge, an outlet leaves to the right
                 g.DrawLine(p, cx, cy, OutPoint.Dir == PIPE_DIR.INNER ? 0 : Width, cy);
-                int s = Selected - StartNum;
-                if (s >= 0 && s < portNum)
-                    g.DrawLine(p, cx, cy, cx + r * (float)Math.Cos(StartAngle + s * 2 * Math.PI / portNum), cy + r * (float)Math.Sin(StartAngle + s * 2 * Math.PI / portNum));
+                if (SelectedPoint != null) g.DrawLine(p, new PointF(cx, cy), At(selected - StartNum));
             }
             for (int i = 0; i < portNum; i++)
             {
-                double a = StartAngle + i * 2 * Math.PI / portNum;
-                var rc = new RectangleF(cx + r * (float)Math.Cos(a) - PortR, cy + r * (float)Math.Sin(a) - PortR, 2 * PortR, 2 * PortR);
-                using (var b = new SolidBrush(Show(Points[i].Gas))) g.FillEllipse(b, rc);
+                var rc = new RectangleF(At(i).X - PortR, At(i).Y - PortR, 2 * PortR, 2 * PortR);
+                using (var b = new SolidBrush(Points[i].Gas)) g.FillEllipse(b, rc);
                 g.DrawEllipse(Pens.Black, rc);
                 if (ShowIndex)
-                    TextRenderer.DrawText(g, (i + StartNum).ToString(), Font, Rectangle.Round(rc), Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    TextRenderer.DrawText(g, (i + StartNum).ToString(), Font, Rectangle.Round(rc), Color.Black, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
             }
-            using (var b = new SolidBrush(Show(OutPoint.Gas))) g.FillEllipse(b, cx - OutP, cy - OutP, 2 * OutP, 2 * OutP);
+            using (var b = new SolidBrush(OutPoint.Gas)) g.FillEllipse(b, cx - OutP, cy - OutP, 2 * OutP, 2 * OutP);
             g.DrawEllipse(Pens.Black, cx - OutP, cy - OutP, 2 * OutP, 2 * OutP);
         }
     }

@@ -55,6 +55,8 @@ namespace UniForm.Views
                     case Pump p: p.Status = AConvert.ToDouble(v) != 0; break;
                     case Valve va: va.Status = (int)AConvert.ToDouble(v); break;
                     case FID fid: fid.Status = (int)AConvert.ToDouble(v); break;
+                    case SwitchBV sw: sw.Status = AConvert.ToDouble(v) != 0; break;
+                    case ValveMultiChoise vm: vm.Selected = (int)AConvert.ToDouble(v); break;
                 }
             }
             Pipe_Refresh();
