@@ -40,8 +40,9 @@ namespace UniForm.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             var g = e.Graphics;
-            float cx = Width / 2f, cy = Height / 2f, r = Math.Min(Width, Height) / 2f - 2 * PortR + 1;
-            PointF At(int i) => new PointF(cx + r * (float)Math.Cos(StartAngle + i * 2 * Math.PI / portNum), cy + r * (float)Math.Sin(StartAngle + i * 2 * Math.PI / portNum));
+            // the ring follows the box, so a box scaled unevenly keeps the ports at the pipe ends
+            float cx = Width / 2f, cy = Height / 2f, rx = cx - 2 * PortR + 1, ry = cy - 2 * PortR + 1;
+            PointF At(int i) => new PointF(cx + rx * (float)Math.Cos(StartAngle + i * 2 * Math.PI / portNum), cy + ry * (float)Math.Sin(StartAngle + i * 2 * Math.PI / portNum));
             using (var p = new Pen(OutPoint.Gas, 2 * PipeR))
             {
                 // the centre port's pipe: an inlet (Dir INNER) comes from the left edge, an outlet leaves to the right
