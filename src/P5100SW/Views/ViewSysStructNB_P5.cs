@@ -321,7 +321,7 @@ namespace P5100SW.Views
             // Only the sample inlet starts Orange; every other source on this tab starts White
             // until Pipe_Refresh recolours it.
             pAUX4In.Points[0].Gas = Color.White;
-            pAux5V11.Points[0].Gas = Color.White;
+            pAUX5In1.Points[0].Gas = Color.White;
             pSampleIn2.Points[0].Gas = Color.Orange;
         }
 
