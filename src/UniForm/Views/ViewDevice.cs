@@ -40,6 +40,9 @@ namespace UniForm.Views
 
         protected void DeInit() => timer.Stop();
 
+        // drawn at the designed size: Mono's default font (7x14) would shrink the views laid out for 7x17 and their labels then show no text
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { }
+        protected override bool ScaleChildren => false;
         protected virtual void PipeInit() { }
         protected virtual void Pipe_Refresh() { }
 
