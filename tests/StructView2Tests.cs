@@ -71,5 +71,30 @@ namespace Tests
                 Assert.Equal("Gray", Gas(v, "pipe3_1"));
             });
         }
+
+        // a closed switch stops gas; the selector joins only the port numbered Selected (from StartNum) to its centre
+        [Fact]
+        public void SwitchPassesGasWhenOpenAndSelectorOnlyFromTheSelectedPort()
+        {
+            using var form = new Form();
+            var feed = new Pipeline();
+            var sw = new SwitchBV();
+            var sel = new ValveMultiChoise { PortNum = 16, StartNum = 1 };
+            form.Controls.AddRange(new Control[] { feed, sw, sel });
+            feed.Points[0].Link(sw.Points[0]);
+            sw.Points[1].Link(sel.Points[2]);
+            feed.Points[0].Gas = Color.Green;
+            string Out(bool open, int selected)
+            {
+                sw.Status = open;
+                sel.Selected = selected;
+                GasFlow.Spread(form);
+                return sel.OutPoint.Gas.Name;
+            }
+            Assert.Equal("White", Out(false, 3));
+            Assert.Equal("Green", Out(true, 3));
+            Assert.Equal("White", Out(true, 2));
+            Assert.Equal("White", Out(true, 0));
+        }
     }
 }
