@@ -98,7 +98,7 @@ namespace Tests
             mConfig.UsrCfg.DisplayPresUnit = PresUnit.bar;
             try
             {
-                var row = Assert.Single(Mtd.GetMtdTable(back, "Event").Items.Rows.Cast<DataRow>());
+                var row = Assert.Single(Mtd.GetMtdTable(back, "GridEvent").Items.Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { "InletPres", 1.5, "Inlet", 1, "Pres", 1.0 }, new[] { row[0], row[1], row[3], row[4], row[6], row[7] });
             }
             finally { mConfig.UsrCfg.DisplayPresUnit = PresUnit.kPa; }

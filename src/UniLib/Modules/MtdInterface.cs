@@ -91,14 +91,14 @@ namespace UniLib.Modules
         MtdItem RampItem(string table) => SysCfg.List.Find(a => a.Table == table && a.Table != "" && a.Table != EventTable);
 
         /// <summary>
-        /// The table of a grid: "GridEvent" (also "Event") gives the events, other grid names their ramp
+        /// The table of a grid: "GridEvent" gives the events, other grid names their ramp
         /// table (columns in RampTableColID order, run time and duration computed). A null method or a
         /// table without template item gives the empty table.
         /// </summary>
         public TableData GetMtdTable(MtdFile mtd, string name)
         {
             var t = new TableData();
-            if (name == "Event" || name == EventTable)
+            if (name == EventTable)
             {
                 foreach (var c in EventCols)
                 {
