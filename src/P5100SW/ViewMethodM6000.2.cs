@@ -540,7 +540,8 @@ namespace P5100SW
                 }
                 for (int i = 0; i < rowCount; i++)
                 {
-                    dgv.Rows[i].Cells[0].Value = (newTable.Items.Rows[i][0]).ToDouble();
+                    // Written only when it changes: each write raises this handler again (Mono compares references).
+                    if (!Equals(dgv.Rows[i].Cells[0].Value, (newTable.Items.Rows[i][0]).ToDouble())) dgv.Rows[i].Cells[0].Value = (newTable.Items.Rows[i][0]).ToDouble();
                     // Columns 3 and 5 are shown with two decimals. Column 0 is written back as a
                     // number.
                     dgv.Rows[i].Cells[5].Value = (newTable.Items.Rows[i][5]).ToDouble().ToString("0.00");

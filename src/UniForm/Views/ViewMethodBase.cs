@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using OxyPlot;
 using UniLib.Common;
@@ -19,6 +20,8 @@ namespace UniForm.Views
     public class ViewMethodBase : Form
     {
         private const string On = "开", Off = "关";
+        private static readonly MethodInfo OnTextChangedMethod = typeof(Control).GetMethod("OnTextChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+        private static readonly MethodInfo OnBindingContextChangedMethod = typeof(Control).GetMethod("OnBindingContextChanged", BindingFlags.Instance | BindingFlags.NonPublic);
         private string _path;
 
         protected MtdFile EditMtd { get; private set; }
@@ -75,13 +78,38 @@ namespace UniForm.Views
             }
         }
 
-        /// <summary>After the editor's Load: each bound control checks the method when the user leaves it.</summary>
+        /// <summary>
+        /// Around the editor's Load: first the controls are prepared for Mono (see PrepareControls);
+        /// afterwards each bound value is written as a value of its parameter's type, and leaving a
+        /// bound control checks the method.
+        /// </summary>
         protected override void OnLoad(EventArgs e)
         {
+            PrepareControls(Controls);
             base.OnLoad(e);
-            foreach (var name in _sysCfg.BindList.Select(a => a.ctrlname).Distinct())
-                foreach (var ctrl in Controls.Find(name, true))
+            foreach (var item in _sysCfg.BindList.Where(a => a.subname != null))
+            {
+                var param = MtdI.GetMtdItem(item.name)?.Params.Find(p => p.Name == item.subname);
+                if (param == null) continue;
+                foreach (var ctrl in Controls.Find(item.ctrlname, true))
+                {
+                    // .NET's first show raises BindingContextChanged after the values are bound; Mono's does not.
+                    OnBindingContextChangedMethod.Invoke(ctrl, new object[] { EventArgs.Empty });
+                    foreach (Binding b in ctrl.DataBindings) b.Parse += (s, a) => a.Value = param.ToValue(a.Value);
                     ctrl.Validated += (s, a) => CheckMethod();
+                }
+            }
+        }
+
+        /// <summary>Gives every control its window (Mono binds only controls with one) and makes combo boxes raise TextChanged on a selection.</summary>
+        private static void PrepareControls(Control.ControlCollection ctrls)
+        {
+            foreach (Control c in ctrls)
+            {
+                _ = c.Handle;
+                if (c is ComboBox combo) combo.SelectedIndexChanged += (s, a) => OnTextChangedMethod.Invoke(combo, new object[] { EventArgs.Empty });
+                PrepareControls(c.Controls);
+            }
         }
 
         private void CheckMethod()

@@ -1,0 +1,309 @@
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using OxyPlot.Series;
+using OxyPlot.WindowsForms;
+using P5100SW;
+using UniLib.Modules;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The method editor as the main window's Method menu (and Preview) opens it, on SysCtrl and the stand-in.</summary>
+    public class MethodEditorTests : IDisposable
+    {
+        static readonly string Root = AppDomain.CurrentDomain.BaseDirectory;
+        readonly StandIn _standIn = new StandIn(File.ReadAllText(Path.Combine(Root, "../../../stubs/Instrument/state.txt")));
+        readonly MainForm _main;
+        string MtdPath => Path.Combine(Root, "Methods", SysCtrl.GetInstance().Cfg.CurrentMethod);
+
+        public MethodEditorTests()
+        {
+            foreach (var d in new[] { "Methods", "UsrCfg" })
+                if (Directory.Exists(Path.Combine(Root, d))) Directory.Delete(Path.Combine(Root, d), true);
+            SysCtrl.GetInstance().Init(Path.Combine(Root, "SysCfg"), _standIn.Port);
+            _main = new MainForm(SysCtrl.GetInstance());
+            _main.Show();
+        }
+
+        public void Dispose()
+        {
+            SysCtrl.GetInstance().Close();
+            _main.Dispose();
+            _standIn.Dispose();
+        }
+
+        /// <summary>Opens the editor from the main window (modal, with save rights), runs act in it, then closes it if act left it open.</summary>
+        void Edit(Action<ViewMethodM6000> act)
+        {
+            Exception error = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<ViewMethodM6000>().FirstOrDefault(a => a.Visible);
+                if (f == null) return;
+                timer.Stop();
+                try { act(f); } catch (Exception ex) { error = ex; }
+                if (!f.IsDisposed && f.Visible) f.Close();
+            };
+            timer.Start();
+            _main.OpenMethod(true);
+            timer.Dispose();
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        static T C<T>(Form f, string name) => UI.Field<T>(f, name);
+        static DataGridView Grid(Form f, string name) => C<DataGridView>(f, name);
+        static void Show(Form f, string tab) => C<TabControl>(f, "tabControl1").SelectedTab = C<TabPage>(f, tab);
+        object Saved(string item, string param) => MtdFile.Load(MtdPath).List.First(v => v.Name == item).Params.First(p => p.Name == param).Value;
+
+        /// <summary>Types rows of rate, final, hold into a ramp grid, as a user fills its cells.</summary>
+        static void Rows(DataGridView g, params string[][] rows)
+        {
+            for (int i = 0; i < rows.Length; i++)
+            {
+                if (i >= g.RowCount - 1) g.Rows.Add();
+                for (int c = 0; c < 3; c++) g.Rows[i].Cells[c].Value = rows[i][c];
+            }
+        }
+
+        static string[] Column(DataGridView g, int c) => g.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[c].Value)).ToArray();
+        static string[] Plot(Form f, string plot) => ((LineSeries)C<PlotView>(f, plot).Model.Series.Single()).Points.Select(p => $"{p.X:0.##},{p.Y:0.##}").ToArray();
+
+        /// <summary>A right click on a grid row, then a click on a row-menu item.</summary>
+        static void Menu(Form f, DataGridView g, int row, string item)
+        {
+            typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(g, new object[] { new DataGridViewCellMouseEventArgs(1, row, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(C<ContextMenuStrip>(f, "contextMenuStrip1"), new object[] { new ToolStripItemClickedEventArgs(C<ToolStripMenuItem>(f, item)) });
+        }
+
+        [Fact]
+        public void OpensOnTheCurrentMethodWithItsValuesAndTabs()
+        {
+            var m = MtdInterface.GetInstance().CreateMtdFile();
+            m.List.First(v => v.Name == "Inlet1").Params.First(p => p.Name == "Temp").Value = 123.0;
+            m.Save(MtdPath);
+            Edit(f =>
+            {
+                Assert.Equal(7, C<TabControl>(f, "tabControl1").TabCount);
+                Assert.Equal("123", C<TextBox>(f, "textInlet1Temp").Text);
+                Assert.Equal("50", Grid(f, "GridOven").Rows[0].Cells[1].Value);
+                Assert.Equal("正常", C<UniComboBox>(f, "comboOvenSpeed").Text);
+            });
+        }
+
+        [Fact]
+        public void VisibleEntriesShowAndHideGroups()
+        {
+            Edit(f =>
+            {
+                Show(f, "tabFID");
+                Assert.True(C<GroupBox>(f, "groupFID2").Visible);
+                Assert.False(C<GroupBox>(f, "groupFID3").Visible);
+                Show(f, "tabConfig");
+                Assert.True(C<GroupBox>(f, "groupCfgDet2").Visible);
+                Assert.False(C<GroupBox>(f, "groupCfgDet3").Visible);
+            });
+        }
+
+        [Fact]
+        public void ModesShowTheirPanels()
+        {
+            Edit(f =>
+            {
+                Show(f, "tabInlet");
+                C<ComboBox>(f, "checkInlet1Split").SelectedItem = "SPLITLESS";
+                Assert.False(C<Panel>(f, "panelInlet1Pulse").Visible);
+                Assert.True(C<Panel>(f, "panelInlet1Ratio").Visible);
+                C<ComboBox>(f, "comboInlet1TempMode").SelectedItem = "程序升温";
+                Assert.True(Grid(f, "GridInlet1Temp").Visible);
+                C<ComboBox>(f, "comboInlet1TempMode").SelectedItem = "恒温";
+                Assert.False(Grid(f, "GridInlet1Temp").Visible);
+                Show(f, "tabCol");
+                var button = C<Button>(f, "btnCol1Back");
+                Assert.False(C<Panel>(f, "panelOutlet1").Visible);
+                UI.Click(button);
+                Assert.Equal("校正压力", button.Text);
+                Assert.True(C<Panel>(f, "panelOutlet1").Visible);
+                UI.Click(button);
+                UI.Click(button);
+                Assert.Equal("流量", button.Text);
+            });
+        }
+
+        [Fact]
+        public void EditsAreSavedAndShownOnReopening()
+        {
+            Edit(f =>
+            {
+                C<TextBox>(f, "textInlet1Temp").Text = "300";
+                C<CheckBox>(f, "checkInlet1On").Checked = false;
+                C<ComboBox>(f, "comboOvenSpeed").SelectedItem = "快速";
+                C<ComboBox>(f, "comboCol1Flow").SelectedIndex = 0;
+                UI.Click(C<Button>(f, "btnCol1Back"));
+                UI.Click(C<Button>(f, "buttonOK"));
+                Assert.False(f.Visible);
+            });
+            Assert.Equal(300.0, Saved("Inlet1", "Temp"));
+            Assert.Equal(false, Saved("Inlet1", "On"));
+            Assert.Equal("FAST", Saved("Oven", "CoolSpeed"));
+            Assert.Equal("0", Saved("Col1", "Mode"));
+            Assert.Equal("Pressure", Saved("Col1", "Outlet"));
+            Edit(f =>
+            {
+                Assert.Equal("300", C<TextBox>(f, "textInlet1Temp").Text);
+                Assert.False(C<CheckBox>(f, "checkInlet1On").Checked);
+                Assert.Equal("快速", C<ComboBox>(f, "comboOvenSpeed").Text);
+                Assert.Equal(0, C<ComboBox>(f, "comboCol1Flow").SelectedIndex);
+                Assert.Equal("校正压力", C<Button>(f, "btnCol1Back").Text);
+            });
+        }
+
+        [Fact]
+        public void InvalidValueShowsItsMessageAndSavesNothing()
+        {
+            Edit(f =>
+            {
+                C<TextBox>(f, "textInlet1Temp").Text = "999";
+                UI.AnswerDialog(() => UI.Click(C<Button>(f, "buttonOK")), DialogResult.OK);
+                Assert.True(f.Visible);
+                f.ValidateChildren(ValidationConstraints.None);
+                Assert.Contains("Inlet1.Temp", C<Label>(f, "labelWarning").Text);
+            });
+            Assert.False(File.Exists(MtdPath));
+        }
+
+        [Fact]
+        public void CancelLeavesTheFile()
+        {
+            MtdInterface.GetInstance().CreateMtdFile().Save(MtdPath);
+            var before = File.ReadAllText(MtdPath);
+            Edit(f =>
+            {
+                C<TextBox>(f, "textInlet1Temp").Text = "300";
+                UI.Click(C<Button>(f, "buttonCancel"));
+                Assert.False(f.Visible);
+            });
+            Assert.Equal(before, File.ReadAllText(MtdPath));
+        }
+
+        [Fact]
+        public void OvenProgramRecomputesPlotsAndIsSaved()
+        {
+            Edit(f =>
+            {
+                var g = Grid(f, "GridOven");
+                Rows(g, new[] { "0", "50", "2" }, new[] { "10", "150", "1" }, new[] { "20", "250", "5" });
+                Assert.Equal(new[] { "2.00", "13.00", "23.00" }, Column(g, 3));
+                Assert.Equal(new[] { "2.00", "11.00", "10.00" }, Column(g, 5));
+                Assert.Equal(new[] { "0,50", "2,50", "12,150", "13,150", "18,250", "23,250" }, Plot(f, "plotOven"));
+                var col = Grid(f, "GridCol1");
+                C<ComboBox>(f, "comboCol1Flow").SelectedIndex = 1;
+                Rows(col, new[] { "0", "30", "1" }, new[] { "5", "40", "2" });
+                Assert.Equal(new[] { "1.00", "5.00" }, Column(col, 3));
+                var inlet = Grid(f, "GridInlet1Temp");
+                Rows(inlet, new[] { "0", "100", "1" }, new[] { "50", "300", "1" });
+                Assert.Equal(new[] { "1.00", "6.00" }, Column(inlet, 3));
+                g.Rows[1].Cells[0].Value = "abc";
+                UI.Click(C<Button>(f, "buttonOK"));
+            });
+            var ramp = MtdFile.Load(MtdPath).List.Where(v => v.Name == "OvenRamp").Select(v => Convert.ToString(v.Params[1].Value)).ToArray();
+            Assert.Equal(new[] { "50", "150", "250" }, ramp);
+        }
+
+        [Fact]
+        public void EventsGetTheirParamsSortByTimeAndAreSavedOnce()
+        {
+            Edit(f =>
+            {
+                var g = Grid(f, "GridEvent");
+                foreach (var t in new[] { "10", "9" })
+                {
+                    int r = g.Rows.Add();
+                    g.Rows[r].Cells["EventType"].Value = "Valve";
+                    g.Rows[r].Cells["eventTime"].Value = t;
+                }
+                Assert.Equal("No", g.Rows[0].Cells["ParamDesc1"].Value);
+                Assert.Equal("1", g.Rows[0].Cells["ParamValue1"].Value);
+                Assert.Equal("关", g.Rows[0].Cells["ParamValue2"].Value);
+                g.Rows[0].Cells["ParamValue2"].Value = "开";
+                g.Sort(g.Columns["eventTime"], ListSortDirection.Ascending);
+                Assert.Equal(new[] { "9", "10" }, Column(g, 1));
+                UI.Click(C<Button>(f, "buttonOK"));
+            });
+            Edit(f => UI.Click(C<Button>(f, "buttonOK")));
+            var events = MtdFile.Load(MtdPath).List.Where(v => v.Name == "Valve").ToList();
+            Assert.Equal(new[] { 9.0, 10.0 }, events.Select(v => v.Time));
+            Assert.Equal(new object[] { false, true }, events.Select(v => v.Params[1].Value));
+            Edit(f => Assert.Equal(new[] { "9", "10" }, Column(Grid(f, "GridEvent"), 1)));
+        }
+
+        [Fact]
+        public void ShowDescriptionsIsRememberedInUsrCfg()
+        {
+            Edit(f => UI.Click(C<CheckBox>(f, "checkDesc")));
+            Assert.Contains("False", File.ReadAllText(Path.Combine(Root, "UsrCfg", "ViewMethodSetUsrCfg.xml")));
+            Edit(f =>
+            {
+                Assert.False(C<CheckBox>(f, "checkDesc").Checked);
+                Assert.False(C<DataGridViewColumn>(f, "ParamDesc1").Visible);
+            });
+        }
+
+        [Fact]
+        public void RowMenuInsertsMovesAndDeletesAndThePlotFollows()
+        {
+            Edit(f =>
+            {
+                var g = Grid(f, "GridOven");
+                Rows(g, new[] { "0", "50", "2" }, new[] { "10", "150", "1" }, new[] { "20", "250", "5" });
+                Menu(f, g, 2, "StripMoveUp");
+                Assert.Equal(new[] { "50", "250", "150" }, Column(g, 1));
+                Assert.Equal("12,250", Plot(f, "plotOven")[2]);
+                Menu(f, g, 1, "StripMoveDown");
+                Assert.Equal(new[] { "50", "150", "250" }, Column(g, 1));
+                Menu(f, g, 1, "StripDelete");
+                Assert.Equal(new[] { "50", "250" }, Column(g, 1));
+                Assert.Equal(4, Plot(f, "plotOven").Length);
+                Menu(f, g, 1, "StripInsert");
+                Assert.Equal(new[] { "50", "", "250" }, Column(g, 1));
+            });
+        }
+
+        [Fact]
+        public void EventListMethodOpensOnTheEventTabOnly()
+        {
+            Edit(f =>
+            {
+                C<CheckBox>(f, "checkEvent").Checked = true;
+                UI.Click(C<Button>(f, "buttonOK"));
+            });
+            Edit(f => Assert.Equal("tabEvent", C<TabControl>(f, "tabControl1").TabPages.Cast<TabPage>().Single().Name));
+        }
+
+        [Fact]
+        public void ApplySendsTheEditedMethodToTheInstrument()
+        {
+            Edit(f =>
+            {
+                Grid(f, "GridOven").Rows[0].Cells[1].Value = "65";
+                UI.AnswerDialog(() => UI.Click(C<Button>(f, "buttonApply")), DialogResult.OK);
+            });
+            Assert.Equal("65", _standIn.Get("DT00OvenRamp.Final"));
+        }
+
+        [Fact]
+        public void PreviewOpensWithoutSaveSaveAsOrApply()
+        {
+            var f = _main.OpenMethod(false);
+            Assert.True(f.Visible);
+            Assert.False(C<Button>(f, "buttonOK").Visible);
+            Assert.False(C<Button>(f, "btnSaveAs").Visible);
+            Assert.False(C<Button>(f, "buttonApply").Visible);
+            UI.Click(C<Button>(f, "buttonCancel"));
+            Assert.True(f.IsDisposed);
+        }
+    }
+}
