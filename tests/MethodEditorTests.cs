@@ -162,6 +162,30 @@ namespace Tests
         }
 
         [Fact]
+        public void SaveAsWritesASecondFile()
+        {
+            var copy = Path.Combine(Root, "Methods", "Copy.xml");
+            Edit(f =>
+            {
+                C<TextBox>(f, "textInlet1Temp").Text = "200";
+                var timer = new System.Windows.Forms.Timer { Interval = 1500 };
+                timer.Tick += (s, e) =>
+                {
+                    var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(a => a != f && a.Modal);
+                    if (dlg == null) return;
+                    timer.Stop();
+                    dlg.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = copy;
+                    ((Button)dlg.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                UI.Click(C<Button>(f, "btnSaveAs"));
+                timer.Dispose();
+            });
+            Assert.Equal(200.0, MtdFile.Load(copy).List.First(v => v.Name == "Inlet1").Params.First(p => p.Name == "Temp").Value);
+            Assert.False(File.Exists(MtdPath));
+        }
+
+        [Fact]
         public void InvalidValueShowsItsMessageAndSavesNothing()
         {
             Edit(f =>
