@@ -47,6 +47,10 @@ namespace UniForm.Views
             Localizer = new UniLibLocalizer(new List<string> { GetType().ToString() });
         }
 
+        // drawn at the designed size: Mono's default font (7x14) would shrink the editor laid out for 7x17 and its labels then show no text
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { }
+        protected override bool ScaleChildren => false;
+
         /// <summary>
         /// Sets what to edit, before the form is shown: a copy of <paramref name="mtd"/> saved to
         /// <paramref name="path"/>, the instrument controller for Apply (null: no Apply), the save rights.
