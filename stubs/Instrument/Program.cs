@@ -47,7 +47,7 @@ namespace Instrument
                 {
                     string line;
                     while ((line = reader.ReadLine()) != null)
-                        writer.WriteLine(Answer(line.Trim()));
+                        writer.WriteLine(Answer(line.TrimStart()));
                 }
                 catch (IOException) { }
             }
