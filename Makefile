@@ -1,6 +1,6 @@
 # build: compile everything; test: build and run all tests; run: start the instrument stand-in, then the program
 export MONO_IOMAP := all
-XUNIT := $(HOME)/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+XUNIT := $(or $(NUGET_PACKAGES),$(HOME)/.nuget/packages)/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
 BIN := src/P5100SW/bin/Debug
 PORT ?= 5100
 
