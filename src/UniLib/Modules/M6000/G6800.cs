@@ -4,7 +4,7 @@ using UniLib.Common;
 namespace UniLib.Modules.M6000
 {
     /// <summary>The gas-control module: heater voltage, current and state, and one fault (and actual value) per EPC channel.</summary>
-    public class G6800 : Module
+    public class G6800 : ThermModule
     {
         /// <summary>Takes the module's configuration from SysCfg.xml of the folder sysCfg (not connected: SysCtrl connects its own modules).</summary>
         public void Init(string sysCfg, string usrCfg)
@@ -13,10 +13,7 @@ namespace UniLib.Modules.M6000
         }
         public G6800Cfg SysCfg { get; } = new G6800Cfg();
         public G6800Status Status { get; } = new G6800Status();
-        public double ThermV { get; private set; }
-        public double ThermI { get; private set; }
         public ushort TestError { get; private set; }
-        public ushort ThermState { get; private set; }
 
         protected override void Configure()
         {
@@ -31,9 +28,7 @@ namespace UniLib.Modules.M6000
 
         internal override IEnumerable<string> StatusKeys()
         {
-            yield return "THERMV";
-            yield return "THERMI";
-            yield return "THERMSTATE";
+            foreach (var k in base.StatusKeys()) yield return k;
             yield return "TESTERROR";
             foreach (var c in SysCfg.EPCList)
             {
@@ -44,9 +39,7 @@ namespace UniLib.Modules.M6000
 
         internal override void Update(Func<string, string> value)
         {
-            ThermV = D(value("THERMV"), ThermV);
-            ThermI = D(value("THERMI"), ThermI);
-            ThermState = (ushort)U(value("THERMSTATE"), ThermState);
+            base.Update(value);
             TestError = (ushort)U(value("TESTERROR"), TestError);
             for (int i = 0; i < SysCfg.EPCList.Count; i++)
             {
