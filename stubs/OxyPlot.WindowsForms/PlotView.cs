@@ -32,7 +32,8 @@ namespace OxyPlot.WindowsForms
                 r.Left + (float)(x1 > x0 ? (p.X - x0) / (x1 - x0) : 0) * r.Width,
                 r.Bottom - (float)(y1 > y0 ? (p.Y - y0) / (y1 - y0) : 0.5) * r.Height);
             foreach (var s in Model.Series.OfType<LineSeries>().Where(s => s.Points.Count > 1))
-                e.Graphics.DrawLines(new Pen(Color.FromArgb(s.Color.A, s.Color.R, s.Color.G, s.Color.B), 2), s.Points.Select(Map).ToArray());
+                using (var pen = new Pen(Color.FromArgb(s.Color.A, s.Color.R, s.Color.G, s.Color.B), 2))
+                    e.Graphics.DrawLines(pen, s.Points.Select(Map).ToArray());
         }
     }
 }

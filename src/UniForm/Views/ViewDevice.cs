@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using UniForm.Controls;
 using UniLib.Common;
 using UniLib.DataDef;
@@ -25,9 +23,7 @@ namespace UniForm.Views
 
         protected void Init(string cfgPath)
         {
-            ViewState cfg;
-            using (var f = File.OpenRead(mConfig.GetRootPath() + cfgPath))
-                cfg = (ViewState)new XmlSerializer(typeof(ViewState)).Deserialize(f);
+            var cfg = mConfig.XmlRead<ViewState>(mConfig.GetRootPath() + cfgPath);
             foreach (var item in cfg.BindList)
             {
                 var found = Controls.Find(item.ctrlname, true);

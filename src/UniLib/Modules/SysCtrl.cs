@@ -205,8 +205,7 @@ namespace UniLib.Modules
             string file = Path.Combine(folder, "SysCfg.xml");
             try
             {
-                using (var s = File.OpenRead(file))
-                    return (SysConfig)new XmlSerializer(typeof(SysConfig)).Deserialize(s);
+                return mConfig.XmlRead<SysConfig>(file);
             }
             catch (Exception ex) when (ex is IOException || ex is InvalidOperationException || ex is UnauthorizedAccessException)
             {
