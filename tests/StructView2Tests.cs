@@ -72,6 +72,32 @@ namespace Tests
             });
         }
 
+        // the flow value and its unit are drawn (Mono draws no text in a label lower than a line) and follow the stand-in
+        [Theory]
+        [InlineData("ViewSysStruct", "labelSSLFlow", "DT04SSLFlow")]
+        [InlineData("ViewSysStructBTEX2", "labelSSLFlow2", "DT04SSLFlow2")]
+        public void FlowValueAndUnitAreDrawn(string view, string label, string key)
+        {
+            static bool Drawn(Label l)
+            {
+                using var bmp = new Bitmap(l.Width, l.Height);
+                l.DrawToBitmap(bmp, new Rectangle(Point.Empty, l.Size));
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        if (bmp.GetPixel(x, y).GetBrightness() < 0.5) return true;
+                return false;
+            }
+            Show(view, key + " 21.7\n", (v, s) =>
+            {
+                var value = UI.Field<Label>(v, label);
+                StandIn.WaitFor(() => value.Text == "21.7");
+                Assert.True(Drawn(value));
+                Assert.True(Drawn(UI.Field<Label>(v, "label14")));
+                s.Set(key, "3.25");
+                StandIn.WaitFor(() => value.Text == "3.25");
+            });
+        }
+
         // a closed switch stops gas; the selector joins only the port numbered Selected (from StartNum) to its centre
         [Fact]
         public void SwitchPassesGasWhenOpenAndSelectorOnlyFromTheSelectedPort()

@@ -39,6 +39,22 @@ namespace UniForm.Views
         // drawn at the designed size: Mono's default font (7x14) would shrink the views laid out for 7x17 and their labels then show no text
         protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { }
         protected override bool ScaleChildren => false;
+
+        // Mono's Label draws no text in a box lower than one line of its font (the 7.5 pt flow labels are 12 px high):
+        // such a label grows to one line, its top left where it is
+        protected override void OnLoad(EventArgs e)
+        {
+            void Fit(Control parent)
+            {
+                foreach (Control c in parent.Controls)
+                {
+                    if (c is Label l) l.Height = Math.Max(l.Height, TextRenderer.MeasureText("0", l.Font).Height);
+                    Fit(c);
+                }
+            }
+            Fit(this);
+            base.OnLoad(e);
+        }
         protected virtual void PipeInit() { }
         protected virtual void Pipe_Refresh() { }
 
