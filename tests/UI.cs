@@ -14,23 +14,26 @@ namespace Tests
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
-        /// <summary>Runs an action that opens a modal dialog, and answers the dialog with the given result.</summary>
-        public static void AnswerDialog(Action action, DialogResult answer)
+        /// <summary>Runs an action that opens modal dialogs one after another, answers them with the given results in turn, and returns how many it answered.</summary>
+        public static int AnswerDialog(Action action, params DialogResult[] answers)
         {
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            int answered = 0;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                     if (!before.Contains(f) && f.Modal)
                     {
-                        timer.Stop();
-                        f.DialogResult = answer;
+                        before.Add(f);
+                        f.DialogResult = answers[answered++];
+                        if (answered == answers.Length) timer.Stop();
                         return;
                     }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return answered;
         }
     }
 }

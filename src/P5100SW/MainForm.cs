@@ -45,10 +45,10 @@ namespace P5100SW
                         OpenMethod(false);
                         break;
                     case PannelRunCtrl2.ButtonID.RunMtd:
-                        _sysCtrl.RunMethod(_runCtrl.GetRunMtd());
+                        if (!_sysCtrl.RunMethod(_runCtrl.GetRunMtd())) NotTaken("RUNMTD");
                         break;
                     case PannelRunCtrl2.ButtonID.RunSeq:
-                        _sysCtrl.RunSequence(_runCtrl.GetRunSeq());
+                        if (!_sysCtrl.RunSequence(_runCtrl.GetRunSeq())) NotTaken("RUNSEQ");
                         break;
                 }
             }
@@ -58,10 +58,19 @@ namespace P5100SW
             }
         }
 
+        /// <summary>Sets the run boxes back to the instrument's last polled state and tells the user that the command was not taken.</summary>
+        private void NotTaken(string command)
+        {
+            _runCtrl.SetRunMtd(_mtdRunning);
+            _runCtrl.SetRunSeq(_seqRunning);
+            MessageBox.Show(this, "The instrument did not take " + command);
+        }
+
         /// <summary>Pushes the polled run status into the panel; the run flags only when the instrument changed them.</summary>
         private void RefreshRunState()
         {
             var st = _sysCtrl.RunState;
+            _runCtrl.SetOpenSeq2(st.Seq2);
             _runCtrl.SetMtdName(st.MtdName);
             _runCtrl.SetMtdState(st.State);
             _runCtrl.SetMtdStep(st.Step);
@@ -69,6 +78,12 @@ namespace P5100SW
             _runCtrl.SetRunNum(st.RunNum, st.RunTotal);
             _runCtrl.SetSeqName(st.SeqName);
             _runCtrl.SetSeqNum(st.SeqNum);
+            _runCtrl.SetMtd2Name(st.Mtd2Name);
+            _runCtrl.SetMtd2Step(st.Mtd2Step);
+            _runCtrl.SetMtd2Time(st.RunTime2, st.TotalTime2);
+            _runCtrl.SetRunNum2(st.RunNum2, st.RunTotal2);
+            _runCtrl.SetMtdEnable(st.MtdEnable);
+            _runCtrl.SetSeqEnable(st.SeqEnable);
             if (st.MtdRunning != _mtdRunning) _runCtrl.SetRunMtd(_mtdRunning = st.MtdRunning);
             if (st.SeqRunning != _seqRunning) _runCtrl.SetRunSeq(_seqRunning = st.SeqRunning);
         }

@@ -19,7 +19,8 @@ namespace UniLib.Modules
     {
         /// <summary>The module that takes the method's values and the run commands, and reports the run status.</summary>
         private const string MethodModule = "Method";
-        private static readonly string[] RunKeys = { "MTDNAME", "STATE", "STEP", "RUNTIME", "TOTALTIME", "RUNNUM", "RUNTOTAL", "SEQNAME", "SEQNUM", "RUNMTD", "RUNSEQ" };
+        private static readonly string[] RunKeys = { "MTDNAME", "STATE", "STEP", "RUNTIME", "TOTALTIME", "RUNNUM", "RUNTOTAL", "SEQNAME", "SEQNUM", "RUNMTD", "RUNSEQ",
+            "SEQ2", "MTD2NAME", "MTD2STEP", "RUNTIME2", "TOTALTIME2", "RUNNUM2", "RUNTOTAL2", "MTDENABLE", "SEQENABLE" };
 
         private static SysCtrl _instance;
         public static SysCtrl GetInstance() => _instance ??= new SysCtrl();
@@ -179,15 +180,25 @@ namespace UniLib.Modules
             r.SeqNum = I("SEQNUM", r.SeqNum);
             r.MtdRunning = V("RUNMTD") == "1";
             r.SeqRunning = V("RUNSEQ") == "1";
+            // The second method is shown while SEQ2 is 1; a run box is enabled unless the instrument reports 0.
+            r.Seq2 = V("SEQ2") == "1";
+            r.Mtd2Name = V("MTD2NAME") ?? r.Mtd2Name;
+            r.Mtd2Step = V("MTD2STEP") ?? r.Mtd2Step;
+            r.RunTime2 = Module.D(V("RUNTIME2"), r.RunTime2);
+            r.TotalTime2 = Module.D(V("TOTALTIME2"), r.TotalTime2);
+            r.RunNum2 = I("RUNNUM2", r.RunNum2);
+            r.RunTotal2 = I("RUNTOTAL2", r.RunTotal2);
+            r.MtdEnable = V("MTDENABLE") != "0";
+            r.SeqEnable = V("SEQENABLE") != "0";
         }
     }
 
     public class RunStatus
     {
-        public string MtdName, State, Step, SeqName;
-        public double RunTime, TotalTime;
-        public int RunNum, RunTotal, SeqNum;
-        public bool MtdRunning, SeqRunning;
+        public string MtdName, State, Step, SeqName, Mtd2Name, Mtd2Step;
+        public double RunTime, TotalTime, RunTime2, TotalTime2;
+        public int RunNum, RunTotal, SeqNum, RunNum2, RunTotal2;
+        public bool MtdRunning, SeqRunning, Seq2, MtdEnable = true, SeqEnable = true;
     }
 
     /// <summary>The system configuration, SysCfg\SysCfg.xml.</summary>
