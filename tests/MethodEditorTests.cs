@@ -314,14 +314,33 @@ namespace Tests
         }
 
         [Fact]
-        public void EventListMethodOpensOnTheEventTabOnly()
+        public void EventListMethodShowsOnlyItsEventsAndKeepsTheOvenProgram()
         {
-            Edit(f =>
+            var mi = MtdInterface.GetInstance();
+            var m = mi.CreateMtdFile();
+            m.List.RemoveAll(v => v.Name == "OvenRamp");
+            foreach (var t in new[] { 50.0, 150.0, 250.0 }) { var r = mi.CreateMtdValue("OvenRamp"); r.Params[1].Value = t; m.List.Add(r); }
+            foreach (var t in new[] { 1.0, 2.5 }) { var e = mi.CreateMtdValue("Valve"); e.Time = t; m.List.Add(e); }
+            m.Save(MtdPath);
+            void SaveWith(bool eventList) => Edit(f =>
             {
-                C<CheckBox>(f, "checkEvent").Checked = true;
+                C<CheckBox>(f, "checkEvent").Checked = eventList;
                 UI.Click(C<Button>(f, "buttonOK"));
             });
-            Edit(f => Assert.Equal("tabEvent", C<TabControl>(f, "tabControl1").TabPages.Cast<TabPage>().Single().Name));
+            SaveWith(true);
+            Edit(f =>
+            {
+                Assert.Equal("tabEvent", C<TabControl>(f, "tabControl1").TabPages.Cast<TabPage>().Single().Name);
+                Assert.True(C<TabPage>(f, "tabEvent").Visible);
+                Assert.Equal(new[] { "1", "2.5" }, Column(Grid(f, "GridEvent"), 1));
+                Grid(f, "GridEvent").Rows[1].Cells["eventTime"].Value = "3";
+                UI.Click(C<Button>(f, "buttonOK"));
+            });
+            SaveWith(false);
+            var saved = MtdFile.Load(MtdPath).List;
+            Assert.Equal(new[] { 1.0, 3.0 }, saved.Where(v => v.Name == "Valve").Select(v => v.Time));
+            Assert.Equal(new[] { 3, 1, 1 }, new[] { "OvenRamp", "Oven2Ramp", "Oven3Ramp" }.Select(n => saved.Count(v => v.Name == n)));
+            Edit(f => Assert.Equal(new[] { "50", "150", "250" }, Column(Grid(f, "GridOven"), 1)));
         }
 
         [Fact]

@@ -47,6 +47,10 @@ namespace UniForm.Views
             Localizer = new UniLibLocalizer(new List<string> { GetType().ToString() });
         }
 
+        /// <summary>The form's controls, whose Find also gives the bound controls of pages detached after Init (the event-list mode's).</summary>
+        protected new BoundControls Controls => (BoundControls)base.Controls;
+        protected override Control.ControlCollection CreateControlsInstance() => new BoundControls(this);
+
         // drawn at the designed size: Mono's default font (7x14) would shrink the editor laid out for 7x17 and its labels then show no text
         protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { }
         protected override bool ScaleChildren => false;
@@ -80,6 +84,7 @@ namespace UniForm.Views
                 var prop = ctrls[0].GetType().GetProperty(item.element);
                 prop.SetValue(ctrls[0], TypeDescriptor.GetConverter(prop.PropertyType).ConvertFromInvariantString(item.mString));
             }
+            foreach (var item in _sysCfg.BindList) Controls.Bound[item.ctrlname] = Controls.Find(item.ctrlname, true);
         }
 
         /// <summary>
@@ -187,6 +192,19 @@ namespace UniForm.Views
 
         /// <summary>Shows the state of <see cref="_errorList"/>; called whenever it changes.</summary>
         protected virtual void ShowWarning() { }
+
+        /// <summary>A form's controls that also find the bound controls found at Init, when they are no longer among them.</summary>
+        protected class BoundControls : Control.ControlCollection
+        {
+            public Dictionary<string, Control[]> Bound { get; } = new Dictionary<string, Control[]>();
+            public BoundControls(Control owner) : base(owner) { }
+
+            public new Control[] Find(string key, bool searchAllChildren)
+            {
+                var found = base.Find(key, searchAllChildren);
+                return found.Length == 0 && Bound.TryGetValue(key, out var bound) ? bound : found;
+            }
+        }
 
         /// <summary>A new cell for an event parameter: a choice of on/off for a bool, else a text cell.</summary>
         protected DataGridViewCell GridEventParam(object defValue, MtdItem item, int index)
