@@ -33,7 +33,7 @@ namespace Tests
             Assert.Equal("23.76V", Text(p, "labelInputV"));
             Assert.Equal("1.234A", Text(p, "labelHtrI"));
             Assert.Equal("控制关闭;超温故障;", Text(p, "labelThermStatus"));
-            Assert.Equal(8, grid.Rows.Count);
+            Assert.Equal(9, grid.Rows.Count);
             Assert.Equal("Inlet B", grid.Rows[1].Cells["TempDef"].Value);
             Assert.Equal("100.8", grid.Rows[1].Cells["ColValue"].Value);
             Assert.Equal("无传感器;短路;", grid.Rows[1].Cells["TempState"].Value);
@@ -91,6 +91,47 @@ namespace Tests
 
             _standIn.Set("DT04MT", "45.671,1,30,0,60,1,100;-;-;-;38.5,1,10,1,20,1,30");
             StandIn.WaitFor(() => (string)grid.Rows[4].Cells["SEPCTemp"].Value == "38.50");
+        }
+
+        private static string[] Column(DataGridView grid, string col) =>
+            grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();
+
+        private static DataGridView Grid(Form diag, string panel, string grid) => UI.Field<DataGridView>(UI.Field<UserControl>(diag, panel), grid);
+
+        [Fact]
+        public void EveryConfiguredChannelHasItsRow()
+        {
+            var diag = Open<PannelDiagG6800>("_g6800", "").FindForm();
+            var sys = SysCtrl.GetInstance();
+            Assert.Equal(sys.G6800.SysCfg.EPCList.Select(c => c.Name), Column(Grid(diag, "_g6800", "dataGridTemp"), "TempDef"));
+            Assert.Equal(sys.P2000.SysCfg.ThermList.Select(c => c.name), Column(Grid(diag, "_p2000", "dataGridTemp"), "TempDef"));
+            Assert.Equal(sys.P5000.SysCfg.DataList.Select(c => c.Name), Column(Grid(diag, "_p5000", "dataGridTemp"), "TempDef"));
+        }
+
+        [Fact]
+        public void LiveFaultsAreDrawnAndRowsKeepOneCellPerColumn()
+        {
+            var diag = Open<PannelDiagG6800>("_g6800", "").FindForm();
+            var grids = new[] { Grid(diag, "_g6800", "dataGridTemp"), Grid(diag, "_p2000", "dataGridTemp"), Grid(diag, "_p5000", "dataGridTemp"), Grid(diag, "_sepc", "dataGridSEPC") };
+            // what the grids draw from now on (a changed cell is drawn without the window being repainted)
+            var drawn = new Dictionary<(DataGridView, string, int), (object, Color)>();
+            foreach (var g in grids)
+                g.CellPainting += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ClipBounds.IntersectsWith(e.CellBounds)) drawn[(g, g.Columns[e.ColumnIndex].Name, e.RowIndex)] = (e.Value, e.CellStyle.BackColor); };
+            bool Drew(int grid, string col, int row, string text, Color back) =>
+                drawn.TryGetValue((grids[grid], col, row), out var d) && Equals(d.Item1, text) && d.Item2.ToArgb() == back.ToArgb();
+            StandIn.WaitFor(() => Drew(0, "TempState", 1, "正常", Color.White));
+
+            _standIn.Set("DT01FAULT2", "5");
+            _standIn.Set("DT02FAULT1", "8");
+            _standIn.Set("DT03FAULT2", "4");
+            _standIn.Set("DT04MT", "45.67,1,30,0,40,1,100;-;-;-;-");
+            StandIn.WaitFor(() => Drew(0, "TempState", 1, "无传感器;短路;", Color.Red) && Drew(1, "TempState", 0, "未校准;", Color.Red)
+                && Drew(2, "TempState", 1, "短路;", Color.Red) && Drew(3, "SEPCState2", 0, "NotReady", Color.Yellow)
+                && Drew(3, "SEPCTemp", 1, "42.10", Color.LightGray));
+            _standIn.Set("DT01FAULT2", "0");
+            StandIn.WaitFor(() => Drew(0, "TempState", 1, "正常", Color.White));
+            foreach (var g in grids)
+                Assert.All(g.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(g.Columns.Count, r.Cells.Count));
         }
 
         public void Dispose()

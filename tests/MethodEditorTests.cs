@@ -353,5 +353,51 @@ namespace Tests
             UI.Click(C<Button>(f, "buttonCancel"));
             Assert.True(f.IsDisposed);
         }
+
+        /// <summary>Picks an item in a grid's combo cell as the mouse does: the cell's edit starts and the item is chosen from its list.</summary>
+        static void Pick(DataGridView g, int row, string item)
+        {
+            g.CurrentCell = g.Rows[row].Cells["EventType"];
+            g.BeginEdit(true);
+            var combo = (ComboBox)g.EditingControl;
+            combo.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        static string[] Cells(DataGridView g, int row, params string[] cols) => cols.Select(c => Convert.ToString(g.Rows[row].Cells[c].Value)).ToArray();
+
+        [Fact]
+        public void ATypePickedInTheNewRowGetsItsParamsAndIsSavedOnce()
+        {
+            Edit(f =>
+            {
+                Show(f, "tabEvent");
+                var g = Grid(f, "GridEvent");
+                Pick(g, g.NewRowIndex, "Valve");
+                Assert.Equal(new[] { "Valve", "No", "1", "State", "关" }, Cells(g, 0, "EventType", "ParamDesc1", "ParamValue1", "ParamDesc2", "ParamValue2"));
+                UI.Click(C<Button>(f, "buttonOK"));
+            });
+            Assert.Single(MtdFile.Load(MtdPath).List, v => v.Name == "Valve");
+            Edit(f => Assert.Equal(new[] { "Valve" }, Column(Grid(f, "GridEvent"), 0)));
+        }
+
+        [Fact]
+        public void ChangingARowsTypeKeepsItsTimeAndDescription()
+        {
+            Edit(f =>
+            {
+                Show(f, "tabEvent");
+                var g = Grid(f, "GridEvent");
+                int r = g.Rows.Add();
+                g.Rows[r].Cells["EventType"].Value = "Valve";
+                g.Rows[r].Cells["eventTime"].Value = "3";
+                g.Rows[r].Cells["eventContext"].Value = "open valve";
+                Pick(g, r, "InletPres");
+                Assert.Equal(new[] { "InletPres", "3", "Inlet", "Pres", "open valve" }, Cells(g, r, "EventType", "eventTime", "ParamDesc1", "ParamDesc2", "eventContext"));
+                UI.Click(C<Button>(f, "buttonOK"));
+            });
+            var saved = MtdFile.Load(MtdPath).List.Single(v => v.Name == "InletPres");
+            Assert.Equal((3.0, "open valve"), (saved.Time, saved.Context));
+        }
     }
 }

@@ -571,6 +571,7 @@ namespace P5100SW
             MtdItem item = MtdInterface.GetInstance().GetMtdItem(eType);
             // Every config entry with the event name is applied. Missing parameters leave an empty
             // description and a default value cell.
+            // The value cells are replaced through SetCell: Mono's Cells[name] setter inserts instead of replacing.
             for (int i = 0; i < MtdI.SysCfg.List.Count; i++)
             {
                 if (MtdI.SysCfg.List[i].Name == eType)
@@ -578,22 +579,22 @@ namespace P5100SW
                     if (MtdI.SysCfg.List[i].Params.Count < 1)
                     {
                         GridEvent.Rows[e.RowIndex].Cells["ParamDesc1"].Value = "";
-                        GridEvent.Rows[e.RowIndex].Cells["ParamValue1"] = GridEventParam(null, item,0);
+                        GridEvent.Rows[e.RowIndex].SetCell("ParamValue1", GridEventParam(null, item,0));
                     }
                     else
                     {
                         GridEvent.Rows[e.RowIndex].Cells["ParamDesc1"].Value = localizerData[MtdI.SysCfg.List[i].Params[0].Name];
-                        GridEvent.Rows[e.RowIndex].Cells["ParamValue1"] = GridEventParam(MtdI.SysCfg.List[i].Params[0].Defvalue, item, 0);
+                        GridEvent.Rows[e.RowIndex].SetCell("ParamValue1", GridEventParam(MtdI.SysCfg.List[i].Params[0].Defvalue, item, 0));
                     }
                     if (MtdI.SysCfg.List[i].Params.Count < 2)
                     {
                         GridEvent.Rows[e.RowIndex].Cells["ParamDesc2"].Value = "";
-                        GridEvent.Rows[e.RowIndex].Cells["ParamValue2"] = GridEventParam(null, item, 0);
+                        GridEvent.Rows[e.RowIndex].SetCell("ParamValue2", GridEventParam(null, item, 0));
                     }
                     else
                     {
                         GridEvent.Rows[e.RowIndex].Cells["ParamDesc2"].Value = localizerData[MtdI.SysCfg.List[i].Params[1].Name];
-                        GridEvent.Rows[e.RowIndex].Cells["ParamValue2"] = GridEventParam(MtdI.SysCfg.List[i].Params[1].Defvalue, item, 1);
+                        GridEvent.Rows[e.RowIndex].SetCell("ParamValue2", GridEventParam(MtdI.SysCfg.List[i].Params[1].Defvalue, item, 1));
                     }
                 }
             }

@@ -39,7 +39,7 @@ namespace P5100View.Views
             dataGridTemp.Rows.Clear();
             // SetEPCList writes into rows by index and never adds any, so the rows are created
             // here, before the first tick fills them.
-            for (int i = 0; i < _g6800.SysCfg.EPCList.Count -1 ; i++)
+            for (int i = 0; i < _g6800.SysCfg.EPCList.Count; i++)
             {
                 dataGridTemp.Rows.Add();
             }
@@ -171,10 +171,10 @@ namespace P5100View.Views
                         (_g6800.SysCfg.EPCList[i].Id - 6).ToString("X");
                 dataGridTemp.Rows[i].Cells["TempDef"].Value = _g6800.SysCfg.EPCList[i].Name;
                 // This replaces the whole cell rather than its value, so the back colour from the
-                // previous refresh never carries over.
-                dataGridTemp.Rows[i].Cells["TempState"] = ThermStateToCell(
+                // previous refresh never carries over (SetCell: Mono's Cells[name] setter inserts instead).
+                dataGridTemp.Rows[i].SetCell("TempState", ThermStateToCell(
                     list[i].Fault,
-                    _g6800.SysCfg.EPCList[i].Name);
+                    _g6800.SysCfg.EPCList[i].Name));
                 // The value is read from _g6800.Status, not from the list argument; only Fault
                 // comes from the list.
                 dataGridTemp.Rows[i].Cells["ColValue"].Value = _g6800.Status.EPCList[i].Actual.ToString("0.0");

@@ -23,9 +23,9 @@ namespace P5100View.Views
             // never started.
             if (_p2000 == null) return;
             dataGridTemp.Rows.Clear();
-            // Adds Count-1 rows, one fewer than the configured channel list. SetThermList indexes
+            // Adds one row per configured channel. SetThermList indexes
             // rows by the length of the status list, so the two lists must agree.
-            for (int i = 0; i < _p2000.SysCfg.ThermList.Count-1; i++)
+            for (int i = 0; i < _p2000.SysCfg.ThermList.Count; i++)
             {
                 dataGridTemp.Rows.Add();
             }
@@ -149,8 +149,8 @@ namespace P5100View.Views
                         (_p2000.SysCfg.ThermList[i].id-6).ToString("X");
 
                 dataGridTemp.Rows[i].Cells["TempDef"].Value = _p2000.SysCfg.ThermList[i].name;
-                dataGridTemp.Rows[i].Cells["TempState"] = 
-                    ThermStateToCell(list[i].fault, _p2000.SysCfg.ThermList[i].name);
+                dataGridTemp.Rows[i].SetCell("TempState", // Mono's Cells[name] setter inserts instead of replacing
+                    ThermStateToCell(list[i].fault, _p2000.SysCfg.ThermList[i].name));
             }
         }
 

@@ -30,9 +30,8 @@ namespace P5100View.Views
             if (_p5000 == null)
                 return;
             dataGridTemp.Rows.Clear();
-            // One grid row fewer than DataList entries is created, yet SetThermList writes a row
-            // for every entry; the last entry lands out of range and the tick's catch logs it.
-            for (int i = 0; i < _p5000.SysCfg.DataList.Count-1; i++)
+            // One grid row per DataList entry, as SetThermList writes a row for every entry.
+            for (int i = 0; i < _p5000.SysCfg.DataList.Count; i++)
             {
                 dataGridTemp.Rows.Add();
             }
@@ -160,8 +159,8 @@ namespace P5100View.Views
                 dataGridTemp.Rows[i].Cells["TempChan"].Value = list[i].Type.ToString();
                 dataGridTemp.Rows[i].Cells["TempDef"].Value = list[i].Name;
                 // The whole cell is replaced rather than its value, so colour from the previous
-                // tick never carries over.
-                dataGridTemp.Rows[i].Cells["TempState"] = ThermStateToCell(list[i].State, list[i].Name);
+                // tick never carries over (SetCell: Mono's Cells[name] setter inserts instead).
+                dataGridTemp.Rows[i].SetCell("TempState", ThermStateToCell(list[i].State, list[i].Name));
             }
         }
 

@@ -94,15 +94,16 @@ namespace P5100View.Views
                     if (_SEPC.IsExist((SEPC.MODULE_ID)i)==false)
                     {
                         dataGridSEPC.Rows[i].DefaultCellStyle.BackColor = Color.LightGray;
+                        dataGridSEPC.InvalidateRow(i); // Mono redraws no row for a DefaultCellStyle change
                         continue;
                     }
                     dataGridSEPC.Rows[i].Cells["SEPCTemp"].Value = _SEPC.GetTemp((SEPC.MODULE_ID)i).ToString("0.00");
 
                     // Cells are replaced each tick so the yellow not-ready colour resets when a
-                    // channel becomes ready.
-                    dataGridSEPC.Rows[i].Cells["SEPCState1"] = ChanStateToCell(i * 3);
-                    dataGridSEPC.Rows[i].Cells["SEPCState2"] = ChanStateToCell(i * 3 + 1);
-                    dataGridSEPC.Rows[i].Cells["SEPCState3"] = ChanStateToCell(i * 3 + 2);
+                    // channel becomes ready (SetCell: Mono's Cells[name] setter inserts instead).
+                    dataGridSEPC.Rows[i].SetCell("SEPCState1", ChanStateToCell(i * 3));
+                    dataGridSEPC.Rows[i].SetCell("SEPCState2", ChanStateToCell(i * 3 + 1));
+                    dataGridSEPC.Rows[i].SetCell("SEPCState3", ChanStateToCell(i * 3 + 2));
 
                     dataGridSEPC.Rows[i].Cells["SEPCDC1"].Value = _SEPC.GetChanData(i * 3).DutyAct.ToString();
                     dataGridSEPC.Rows[i].Cells["SEPCDC2"].Value = _SEPC.GetChanData(i * 3 + 1).DutyAct.ToString();

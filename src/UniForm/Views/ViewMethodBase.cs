@@ -105,13 +105,14 @@ namespace UniForm.Views
             }
         }
 
-        /// <summary>Gives every control its window (Mono binds only controls with one) and makes combo boxes raise TextChanged on a selection.</summary>
+        /// <summary>Gives every control its window (Mono binds only controls with one), makes combo boxes raise TextChanged on a selection and grids commit a choice in a combo cell (see GridExtensions).</summary>
         private static void PrepareControls(Control.ControlCollection ctrls)
         {
             foreach (Control c in ctrls)
             {
                 _ = c.Handle;
                 if (c is ComboBox combo) combo.SelectedIndexChanged += (s, a) => OnTextChangedMethod.Invoke(combo, new object[] { EventArgs.Empty });
+                if (c is DataGridView grid) grid.CommitComboChoices();
                 PrepareControls(c.Controls);
             }
         }
