@@ -52,23 +52,6 @@ namespace Tests
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        /// <summary>Runs an action and tells whether it showed a modal dialog (answered with OK).</summary>
-        static bool DialogShown(Action action)
-        {
-            bool shown = false;
-            var before = Application.OpenForms.Cast<Form>().ToList();
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var d = Application.OpenForms.Cast<Form>().FirstOrDefault(a => !before.Contains(a) && a.Modal);
-                if (d != null) { shown = true; d.DialogResult = DialogResult.OK; }
-            };
-            timer.Start();
-            action();
-            timer.Dispose();
-            return shown;
-        }
-
         static T C<T>(Form f, string name) => UI.Field<T>(f, name);
         static DataGridView Grid(Form f, string name) => C<DataGridView>(f, name);
         static void Show(Form f, string tab) => C<TabControl>(f, "tabControl1").SelectedTab = C<TabPage>(f, tab);
@@ -208,7 +191,7 @@ namespace Tests
             Edit(f =>
             {
                 C<TextBox>(f, "textInlet1Temp").Text = "999";
-                Assert.True(DialogShown(() => UI.Click(C<Button>(f, "buttonOK"))));
+                Assert.True(UI.AnswerDialog(() => UI.Click(C<Button>(f, "buttonOK")), DialogResult.OK) == 1);
                 Assert.True(f.Visible);
                 f.ValidateChildren(ValidationConstraints.None);
                 Assert.Contains("Inlet1.Temp", C<Label>(f, "labelWarning").Text);
@@ -349,7 +332,7 @@ namespace Tests
             Edit(f =>
             {
                 Grid(f, "GridOven").Rows[0].Cells[1].Value = "65";
-                Assert.False(DialogShown(() => UI.Click(C<Button>(f, "buttonApply"))));
+                Assert.False(UI.AnswerDialog(() => UI.Click(C<Button>(f, "buttonApply")), DialogResult.OK) == 1);
             });
             Assert.Equal("65", _standIn.Get("DT00OvenRamp.Final"));
         }
@@ -358,7 +341,7 @@ namespace Tests
         public void ApplyFailureIsReportedToTheUser()
         {
             _standIn.Dispose();
-            Edit(f => Assert.True(DialogShown(() => UI.Click(C<Button>(f, "buttonApply")))));
+            Edit(f => Assert.True(UI.AnswerDialog(() => UI.Click(C<Button>(f, "buttonApply")), DialogResult.OK) == 1));
         }
 
         [Fact]

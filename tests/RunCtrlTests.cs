@@ -84,10 +84,7 @@ namespace Tests
         public void RunAndStopReachTheInstrumentOnlyWhenConfirmedAndPolledStatusShows()
         {
             using var s = new StandIn("DT00RUNMTD 0\nDT00RUNSEQ 0\nDT00STATE RUN_STANDBY\n");
-            var sys = SysCtrl.GetInstance();
-            sys.Init(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SysCfg"), s.Port);
-            using var form = new P5100SW.MainForm(sys);
-            form.Show();
+            using var form = Open(s);
             var panel = form.Controls.OfType<PannelRunCtrl2>().Single();
             var mtd = UI.Field<CheckBox>(panel, "checkRunMtd");
 
@@ -108,7 +105,7 @@ namespace Tests
             Assert.Equal("1.50min/12.00min", UI.Field<Label>(panel, "labelMtdTime").Text);
             Assert.Equal("3/10", UI.Field<Label>(panel, "labelRunNum").Text);
             Assert.Equal("Daily", UI.Field<Label>(panel, "labelSeqName").Text);
-            sys.Close();
+            SysCtrl.GetInstance().Close();
         }
     }
 }
