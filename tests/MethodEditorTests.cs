@@ -356,6 +356,15 @@ namespace Tests
             Assert.True(f.IsDisposed);
         }
 
+        [Fact]
+        public void PreviewOfAnUnreadableMethodIsTold()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(MtdPath));
+            File.WriteAllText(MtdPath, "not a method");
+            var panel = _main.Controls.OfType<P5100View.Views.PannelRunCtrl2>().Single();
+            Assert.Equal(1, UI.AnswerDialog(() => UI.Click(UI.Field<Button>(panel, "Btn_Preview")), DialogResult.OK));
+        }
+
         /// <summary>Picks an item in a grid's combo cell as the mouse does: the cell's edit starts and the item is chosen from its list.</summary>
         static void Pick(DataGridView g, int row, string item)
         {

@@ -45,25 +45,26 @@ namespace P5100SW
                         OpenMethod(false);
                         break;
                     case PannelRunCtrl2.ButtonID.RunMtd:
-                        if (!_sysCtrl.RunMethod(_runCtrl.GetRunMtd())) NotTaken("RUNMTD");
+                        if (!_sysCtrl.RunMethod(_runCtrl.GetRunMtd())) NotTaken("The instrument did not take RUNMTD");
                         break;
                     case PannelRunCtrl2.ButtonID.RunSeq:
-                        if (!_sysCtrl.RunSequence(_runCtrl.GetRunSeq())) NotTaken("RUNSEQ");
+                        if (!_sysCtrl.RunSequence(_runCtrl.GetRunSeq())) NotTaken("The instrument did not take RUNSEQ");
                         break;
                 }
             }
             catch (Exception ex)
             {
                 Log.Error(ex);
+                NotTaken(ex.Message);
             }
         }
 
-        /// <summary>Sets the run boxes back to the instrument's last polled state and tells the user that the command was not taken.</summary>
-        private void NotTaken(string command)
+        /// <summary>Sets the run boxes back to the instrument's last polled state and tells the user why the command was not taken.</summary>
+        private void NotTaken(string message)
         {
             _runCtrl.SetRunMtd(_mtdRunning);
             _runCtrl.SetRunSeq(_seqRunning);
-            MessageBox.Show(this, "The instrument did not take " + command);
+            MessageBox.Show(this, message);
         }
 
         /// <summary>Pushes the polled run status into the panel; the run flags only when the instrument changed them.</summary>
