@@ -62,7 +62,7 @@ namespace UniForm.Controls
                 case PipeType.BottomRight: return new[] { right, bottom };
                 case PipeType.LeftUp: return new[] { top, left };
                 case PipeType.Cross: return new[] { hor, ver };
-                case PipeType.Tee: return new[] { hor, new Rectangle((w - d) / 2, (h - d) / 2, d, h) };
+                case PipeType.Tee: return new[] { hor, new Rectangle((w - d) / 2, (h - d) / 2, d, h - (h - d) / 2) };
                 default: return new[] { w >= h ? hor : ver };
             }
         }
